@@ -1,0 +1,28 @@
+namespace PrisaLix.UI.Management.UserRole.Controls
+{
+    partial class UserRoleSearchGrid
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.Name = "UserRoleGrid";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}
