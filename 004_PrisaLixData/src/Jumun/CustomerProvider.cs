@@ -16,6 +16,8 @@ namespace PrisaLix.Data.Jumun
         /// <summary>
         /// 생성자
         /// </summary>
+        public CustomerProvider() { }
+
         public CustomerProvider(DBManager pDBManager)
         {
             _pDBManager = pDBManager;

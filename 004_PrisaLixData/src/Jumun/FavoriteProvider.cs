@@ -16,6 +16,8 @@ namespace PrisaLix.Data.Jumun
         /// <summary>
         /// 생성자
         /// </summary>
+        public FavoriteProvider() { }
+
         public FavoriteProvider(DBManager pDBManager)
         {
             _pDBManager = pDBManager;

@@ -16,6 +16,8 @@ namespace PrisaLix.Data.Jumun
         /// <summary>
         /// 생성자
         /// </summary>
+        public GoodsProvider() { }
+
         public GoodsProvider(DBManager pDBManager)
         {
             _pDBManager = pDBManager;

@@ -16,6 +16,8 @@ namespace PrisaLix.Data.Jumun
         /// The provider runs every call through the DBManager it is given and never creates a
         /// connection of its own.
         /// </summary>
+        public GoodsPryProvider() { }
+
         public GoodsPryProvider(DBManager pDBManager)
         {
             _pDBManager = pDBManager;

@@ -15,6 +15,8 @@ namespace PrisaLix.Data.Jumun
         /// <summary>
         /// The DBManager is shared, and all of this provider's procedures run on it.
         /// </summary>
+        public OrderCustProvider() { }
+
         public OrderCustProvider(DBManager pDBManager)
         {
             _pDBManager = pDBManager;

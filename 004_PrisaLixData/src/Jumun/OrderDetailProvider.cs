@@ -14,6 +14,8 @@ namespace PrisaLix.Data.Jumun
     /// </summary>
     public class OrderDetailProvider : EntityManager<OrderDetailEntity>
     {
+        public OrderDetailProvider() { }
+
         public OrderDetailProvider(DBManager pDBManager)
         {
             // The DBManager is held, not owned. The caller manages its connection.

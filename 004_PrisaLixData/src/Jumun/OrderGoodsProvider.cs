@@ -15,6 +15,8 @@ namespace PrisaLix.Data.Jumun
         /// <summary>
         /// The DBManager is shared, and every procedure call here runs on it.
         /// </summary>
+        public OrderGoodsProvider() { }
+
         public OrderGoodsProvider(DBManager pDBManager)
         {
             _pDBManager = pDBManager;

@@ -16,6 +16,8 @@ namespace PrisaLix.Data.Jumun
         /// This provider uses fixed procedure names, not ones built from TypeNameNonProvider, so
         /// renaming the entity does not affect it.
         /// </summary>
+        public OrderMessageProvider() { }
+
         public OrderMessageProvider(DBManager pDBManager)
         {
             _pDBManager = pDBManager;

@@ -19,6 +19,8 @@ namespace PrisaLix.Data.Jumun
         /// The DBManager is held and used for every call; this class neither opens nor closes it,
         /// so the caller owns its connection lifetime.
         /// </summary>
+        public SimpleDetailProvider() { }
+
         public SimpleDetailProvider(DBManager pDBManager)
         {
             _pDBManager = pDBManager;

@@ -15,6 +15,8 @@ namespace PrisaLix.Data.Management
         /// <summary>
         /// The DBManager passed here serves every query this provider runs.
         /// </summary>
+        public AreaDetailProvider() { }
+
         public AreaDetailProvider(DBManager pDBManager)
         {
             this._pDBManager = pDBManager;

@@ -12,6 +12,8 @@ namespace PrisaLix.Data.Management
     public class AreaGroupProvider : EntityManager<AreaGroupEntity>
     {
         #region 생성자...
+        public AreaGroupProvider() { }
+
         public AreaGroupProvider(DBManager pDBManager)
         {
             this._pDBManager = pDBManager;

@@ -13,6 +13,8 @@ namespace PrisaLix.Data.Management
     public class CodeGroupProvider : EntityManager<CodeGroupEntity>
     {
         #region 생성자...
+        public CodeGroupProvider() { }
+
         public CodeGroupProvider(DBManager pDBManager)
         {
             this._pDBManager = pDBManager;

@@ -13,6 +13,8 @@ namespace PrisaLix.Data.Management
     public class CodeProvider : EntityManager<CodeEntity>
     {
         #region 생성자...
+        public CodeProvider() { }
+
         public CodeProvider(DBManager pDBManager)
         {
             this._pDBManager = pDBManager;

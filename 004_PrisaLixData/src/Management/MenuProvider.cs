@@ -16,6 +16,8 @@ namespace PrisaLix.Data.Management
         /// <summary>
         /// Keeps the caller's DBManager; every call in this class runs through it.
         /// </summary>
+        public MenuProvider() { }
+
         public MenuProvider(DBManager pDBManager)
         {
             _pDBManager = pDBManager;

@@ -12,6 +12,8 @@ namespace PrisaLix.Data.Management
     public class MenuSettingProvider : EntityManager<MenuSettingEntity>
     {
         #region 생성자
+        public MenuSettingProvider() { }
+
         public MenuSettingProvider(DBManager pDBManager)
         {
             _pDBManager = pDBManager;

@@ -13,6 +13,8 @@ namespace PrisaLix.Data.Management
     public class RoleMenuProvider : EntityManager<RoleMenuEntity>
     {
         #region 생성자
+        public RoleMenuProvider() { }
+
         public RoleMenuProvider(DBManager pDBManager)
         {
             _pDBManager = pDBManager;

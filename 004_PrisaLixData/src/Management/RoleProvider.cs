@@ -8,6 +8,8 @@ namespace PrisaLix.Data.Management
 {
     public class RoleProvider : EntityManager<RoleEntity>
     {
+        public RoleProvider() { }
+
         public RoleProvider(DBManager pDBManager)
         {
             _pDBManager = pDBManager;

@@ -9,6 +9,8 @@ namespace PrisaLix.Data.Management
 {
     public class UserProvider : EntityManager<UserEntity>
     {
+        public UserProvider() { }
+
         public UserProvider(DBManager pDBManager)
         {
             _pDBManager = pDBManager;

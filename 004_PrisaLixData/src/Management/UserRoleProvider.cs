@@ -8,6 +8,8 @@ namespace PrisaLix.Data.Management
 {
     public class UserRoleProvider : EntityManager<UserRoleEntity>
     {
+        public UserRoleProvider() { }
+
         public UserRoleProvider(DBManager pDBManager)
         {
             _pDBManager = pDBManager;
