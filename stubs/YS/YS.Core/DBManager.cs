@@ -119,6 +119,18 @@ namespace YS.Core
             {
                 DataTable table = new DataTable(commandText);
                 table.Load(reader);
+                // A plain result table, as SQL Server's adapter gives it: no keys or column rules
+                // taken from the tables behind the result.
+                table.PrimaryKey = null;
+                table.Constraints.Clear();
+                foreach (DataColumn column in table.Columns)
+                {
+                    column.AllowDBNull = true;
+                    column.AutoIncrement = false;
+                    column.ReadOnly = false;
+                    column.Unique = false;
+                    column.MaxLength = -1;
+                }
                 return table;
             }
         }
