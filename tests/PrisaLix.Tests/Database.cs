@@ -7,7 +7,7 @@ namespace PrisaLix.Tests
     {
         public static void Connect()
         {
-            string server = System.Environment.GetEnvironmentVariable("PRISALIX_DB_SERVER") ?? "127.0.0.1,3307";
+            string server = "127.0.0.1," + (System.Environment.GetEnvironmentVariable("PRISALIX_DB_PORT") ?? "3307");
             DBManager.PrimaryConnectionString = DBManager.SecondaryConnectionString =
                 string.Format("Server={0};Database=PrisaLix;UID=prisalix;PWD=prisalix", server);
         }
