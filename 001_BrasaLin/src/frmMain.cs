@@ -185,6 +185,7 @@ namespace BrasaLin
                 sRunPath += sSplit[i];
             }
             this.iOrder = Order;
+            sUpdateServer = ConfigManager.UpdateServer;
         }
 
         [DllImport("user32.dll", CharSet = CharSet.Unicode)]
