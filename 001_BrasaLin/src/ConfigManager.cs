@@ -46,7 +46,7 @@ namespace BrasaLin
         public static string Popup { get { return Get("BrasaLin.config", "Popup", "2"); } set { Set("Popup", value); } }
         public static string TestMode { get { return Get("BrasaLin.config", "TestMode", "0"); } }
         /// <summary>업데이트 정보(update.xml) 주소. 이 컴퓨터의 업데이트 서버를 가리킨다.</summary>
-        public static string UpdateServer { get { return Get("BrasaLin.config", "UpdateServer", "http://127.0.0.1:8732/update.xml"); } }
+        public static string UpdateServer { get { return Get("BrasaLin.config", "UpdateServer", "http://127.0.0.1:8765/update.xml"); } }
         public static string BizNo { get { return Get("PrisaLix.config", "BizNo", ""); } }
         public static string BizNm { get { return Get("PrisaLix.config", "BizNm", ""); } }
     }
