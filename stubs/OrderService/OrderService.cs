@@ -11,7 +11,7 @@ using YS.Core;
 
 namespace OrderService
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, UseSynchronizationContext = false)]
     public class OrderService : BrasaLin.wsjumunapp.ServiceSoap, BrasaLin.test_wsjumunapp.ServiceSoap
     {
         static DataSet Call(string strProcedure, params SqlParameter[] pParameters)
@@ -69,17 +69,24 @@ namespace OrderService
 
         public string I_Test_Message(string 보낼전화번호, string 메시지종류) { throw new NotSupportedException(); }
 
+        /// <summary>Hosts both contracts on 127.0.0.1:port (the production one at /Service.asmx, the test one at /test/Service.asmx).</summary>
+        public static ServiceHost Open(int port)
+        {
+            ServiceHost host = new ServiceHost(new OrderService());
+            BasicHttpBinding binding = new BasicHttpBinding { MaxReceivedMessageSize = 67108864 };
+            host.AddServiceEndpoint(typeof(BrasaLin.wsjumunapp.ServiceSoap), binding, "http://127.0.0.1:" + port + "/Service.asmx");
+            host.AddServiceEndpoint(typeof(BrasaLin.test_wsjumunapp.ServiceSoap), binding, "http://127.0.0.1:" + port + "/test/Service.asmx");
+            host.Open();
+            return host;
+        }
+
         static void Main(string[] args)
         {
-            string port = args.Length > 0 ? args[0] : "8731";
+            int port = args.Length > 0 ? int.Parse(args[0]) : 8731;
             DBManager.PrimaryConnectionString = DBManager.SecondaryConnectionString = string.Format(
                 "Server={0};Database={1};UID={2};PWD={3}", ConfigManager.DatabaseServer, ConfigManager.DatabaseName, ConfigManager.DatabaseID, ConfigManager.DatabasePassword);
-            using (ServiceHost host = new ServiceHost(new OrderService()))
+            using (ServiceHost host = Open(port))
             {
-                BasicHttpBinding binding = new BasicHttpBinding { MaxReceivedMessageSize = 67108864 };
-                host.AddServiceEndpoint(typeof(BrasaLin.wsjumunapp.ServiceSoap), binding, "http://127.0.0.1:" + port + "/Service.asmx");
-                host.AddServiceEndpoint(typeof(BrasaLin.test_wsjumunapp.ServiceSoap), binding, "http://127.0.0.1:" + port + "/test/Service.asmx");
-                host.Open();
                 Console.WriteLine("OrderService on http://127.0.0.1:{0}/Service.asmx", port);
                 System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
             }

@@ -1,6 +1,6 @@
 using PrisaLix.Business;
 
-namespace PrisaLix.UI.Jumun.Cust {
+namespace PrisaLix.UI.Jumun.OrderCust {
     /// <summary>
     /// Search criteria for customer lookup; copy via the constructor to keep a snapshot unaffected
     /// by later edits.

@@ -385,7 +385,7 @@ namespace PrisaLix.UI.Jumun.Favorite
                     // before Save is used.
                     FormSendEvent(MainForm.UserEntity.UserCd);
 
-                    SetWorkMode(WorkMode.Search);
+                    SetWorkMode(WorkMode.None);
 
                     // Refreshes the detail panel from the focused grid row. After an insert this
                     // shows the newly added row. After an early return it discards the unsaved
@@ -404,7 +404,7 @@ namespace PrisaLix.UI.Jumun.Favorite
         {
             try
             {
-                SetWorkMode(WorkMode.Search);
+                SetWorkMode(WorkMode.None);
 
                 UpdateFocusedRow(_gvcList.FocusedRowHandle);
 

@@ -39,10 +39,10 @@ namespace PrisaLix.UI.Jumun.Order
 
                 switch (pWorkMode)
                 {
-                    // Search is the browse state. The master list, the message list and the
+                    // None is the browse state. The master list, the message list and the
                     // message buttons are active, and the detail grid is read-only. Every header
                     // field is locked.
-                    case WorkMode.Search:
+                    case WorkMode.None:
                         _gccMasterList.Enabled = true;
                         DevExpressManager.SetGridViewEditable(_gvcDetailList, false);
                         _sbcDetailListAdd.Enabled = false;
@@ -81,7 +81,7 @@ namespace PrisaLix.UI.Jumun.Order
                         _xttOD_READRN.UseReadOnly = true;
                         _xdtOD_READREGDATE.UseReadOnly = true;
 
-                        // In Search mode the toolbar follows the menu settings for export, import,
+                        // In browse mode the toolbar follows the menu settings for export, import,
                         // mail, print, insert, update, delete and search. Save and cancel are
                         // always hidden here because there is nothing to save.
                         ButtonSetting ViewbuttonSetting = new ButtonSetting();

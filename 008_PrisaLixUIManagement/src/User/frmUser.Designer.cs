@@ -1259,9 +1259,9 @@ namespace PrisaLix.UI.Management.User
         private YS.Core.WinForm.UI.DevExpress17.BaseControl.XInteger _xitUptUserCd;
         private YS.Core.WinForm.UI.DevExpress17.BaseControl.XText _xttUptUserId;
         private YS.Core.WinForm.UI.DevExpress17.BaseControl.XText _xttUptUserNm;
-        private Controls.UseCodeGroupComboBox _utcbUserSn;
+        private UI.Controls.UseCodeGroupComboBox _utcbUserSn;
         private DevExpress.XtraLayout.LayoutControlItem _lciUserSn;
-        private Controls.UseCodeGroupComboBox _utcbUserSnSearch;
+        private UI.Controls.UseCodeGroupComboBox _utcbUserSnSearch;
         private DevExpress.XtraLayout.LayoutControlItem _lciUserSnSearch;
         private UI.Controls.UseAreaDetailComboBox _utcbAreaDetail;
         private UI.Controls.UseAreaGroupComboBox _utcbAreaGroup;

@@ -1,0 +1,15 @@
+// Stand-in for DevExpress.XtraEditors.XtraForm (no registry serves it): a WinForms Form; the skinned background image properties set the form's own.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class XtraForm : Form
+    {
+        public Image BackgroundImageStore { get { return BackgroundImage; } set { BackgroundImage = value; } }
+        public ImageLayout BackgroundImageLayoutStore { get { return BackgroundImageLayout; } set { BackgroundImageLayout = value; } }
+    }
+
+    /// <summary>What an editor's StyleController may name (a LayoutControl).</summary>
+    public interface IStyleController { }
+}

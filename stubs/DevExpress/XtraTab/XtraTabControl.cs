@@ -1,0 +1,15 @@
+// Stand-in for DevExpress.XtraTab (no registry serves it): XtraTabControl is a TabControl, XtraTabPage a TabPage.
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraTab
+{
+    public class XtraTabControl : TabControl, ISupportInitialize
+    {
+        public XtraTabPage SelectedTabPage { get { return SelectedTab as XtraTabPage; } set { SelectedTab = value; } }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class XtraTabPage : TabPage { }
+}

@@ -1,0 +1,253 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using PrisaLix.Business.Jumun;
+using PrisaLix.Business.Management;
+using PrisaLix.Entity.Management;
+using Xunit;
+using YS.Core;
+
+namespace PrisaLix.Tests
+{
+    /// <summary>The ordering screens (007) opened from the shell's menu, as a member unless noted, driven by the shell's toolbar.</summary>
+    public class JumunScreenTests
+    {
+        const string Outbox = "/tmp/PrisaLix-sms-outbox-test.txt";
+
+        public JumunScreenTests() { Database.Connect(); Ui.Reset(); Environment.SetEnvironmentVariable("PRISALIX_SMS_OUTBOX", Outbox); }
+
+        /// <summary>A new member (as sign-up makes one) with its own business number; returns the login ID.</summary>
+        static string Member(out string bizNo)
+        {
+            string id = "j" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            bizNo = "9" + DateTime.Now.Ticks.ToString().Substring(9);
+            UserBusiness users = new UserBusiness();
+            users.Insert(new UserEntity { UserId = id, UserPw = "pw1234", UserNm = "박회원", PryNm = "온누리약국", PryBizNo = bizNo, PryTelNo = "02-111-2222", SelNo = "010-1111-2222", AreaGroupCd = 1, AreaCd = 1, UserSn = 3 }, 1);
+            new UserRoleBusiness().Insert(new UserRoleEntity { UserCd = users.GetEntity(users.Login(id).Rows[0]).UserCd, RoleCd = 3, PriOd = 100 });
+            return id;
+        }
+
+        static Form Open(string id, string password, int menuCd, string name, out Form shell)
+        {
+            Form main = shell = Ui.LogIn(id, password);
+            MenuStrip strip = Ui.Find<MenuStrip>(main, "_msMenu");
+            ToolStripItem item = Ui.Wait(() => Ui.Get(main, () => strip.Items.OfType<ToolStripMenuItem>().SelectMany(i => i.DropDownItems.Cast<ToolStripItem>()).FirstOrDefault(i => i.Name == "Menu" + menuCd)));
+            Ui.Do(main, item.PerformClick);
+            return Ui.Form(name);
+        }
+
+        static void Tool(Form shell, string name, bool click = true)
+        {
+            ToolStrip tools = Ui.Find<ToolStrip>(shell, "_tsButton");
+            try { Ui.Wait(() => Ui.Get(tools, () => tools.Items["_tsb" + name].Enabled) ? tools : null, 10); }
+            catch (TimeoutException e) { throw new TimeoutException(name + " " + string.Join(",", Ui.Get(tools, () => tools.Items.Cast<ToolStripItem>().Where(i => i.Enabled).Select(i => i.Name).ToArray())) + " " + e.Message); }
+            if (click) Ui.Do(tools, () => tools.Items["_tsb" + name].PerformClick());
+        }
+
+        static DataGridView Grid(Form f, string name) { return Ui.Find<DataGridView>(f, name); }
+        static int Rows(DataGridView g) { return Ui.Get(g, () => g.RowCount - (g.AllowUserToAddRows ? 1 : 0)); }
+        static void WaitRows(DataGridView g, Func<int, bool> ok) { Ui.Wait(() => ok(Rows(g)) ? g : null); }
+        static object Cell(DataGridView g, int row, string column) { return Ui.Get(g, () => g[column, row].Value); }
+        /// <summary>Types a value into a cell as the user does (the grid raises CellValueChanged); a lookup it opens stays open.</summary>
+        static void SetCell(DataGridView g, int row, string column, object value) { Ui.Do(g, () => { g.CurrentCell = g[column, row]; g[column, row].Value = value; }); }
+        static void Focus(DataGridView g, int row) { Ui.Get(g, () => { g.CurrentCell = g[g.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row]; return 0; }); }
+        /// <summary>Picks the first row of the open lookup popup.</summary>
+        static void Pick(string popup) { Form p = Ui.Form(popup); WaitRows(Grid(p, "_gcList"), n => n > 0); Ui.Click(p, "_sbSelect"); Ui.Wait(() => p.IsDisposed || !Ui.Get(p, () => p.Visible) ? p : null); }
+
+        /// <summary>Runs the screen's search and waits until it has ended (the toolbar follows the screen's mode again).</summary>
+        static void Search(Form shell, DataGridView g, Func<int, bool> ok)
+        {
+            Tool(shell, "Search");
+            WaitRows(g, ok);
+            System.Threading.Thread.Sleep(300);
+            Tool(shell, "Search", false);
+        }
+
+        static void WaitDb(Func<bool> ok) { Ui.Wait(() => ok() ? "" : null); }
+        /// <summary>A key pressed in an editor (its KeyDown handlers run).</summary>
+        static void Key(Form f, string name, Keys key)
+        {
+            Control c = Ui.Find<Control>(f, name);
+            Ui.Do(c, () => typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { new KeyEventArgs(key) }));
+        }
+
+        [Fact]
+        public void EveryOrderingScreenOpensFromTheMenu()
+        {
+            string biz, id = Member(out biz);
+            using (new Ui())
+            {
+                Form shell;
+                Open(id, "pw1234", 11, "frmOrder", out shell);
+                foreach (var m in new[] { Tuple.Create(12, "frmGoods"), Tuple.Create(13, "frmGoodsPry"), Tuple.Create(14, "frmFavorite"), Tuple.Create(15, "frmSimple"), Tuple.Create(18, "frmOrderGoods"), Tuple.Create(20, "frmMessageHistory"), Tuple.Create(21, "frmOrderCust") })
+                {
+                    MenuStrip strip = Ui.Find<MenuStrip>(shell, "_msMenu");
+                    ToolStripItem item = Ui.Get(shell, () => strip.Items.OfType<ToolStripMenuItem>().SelectMany(i => i.DropDownItems.Cast<ToolStripItem>()).First(i => i.Name == "Menu" + m.Item1));
+                    Ui.Do(shell, item.PerformClick);
+                    Ui.Form(m.Item2);
+                }
+                System.Threading.Thread.Sleep(1500);
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>().ToArray(), f => f.Name == "MessageBox");
+                Ui.Do(shell, shell.Close);
+                System.Threading.Thread.Sleep(3000);
+                Assert.Equal("", string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.Name + "/" + (f.Name == "MessageBox" ? Ui.Find<Label>(f, "Message").Text : ""))));
+            }
+        }
+
+        [Fact]
+        public void GoodsSearchInsertWithImageUpdateDeleteAsAdmin()
+        {
+            string code = "T" + DateTime.Now.Ticks.ToString().Substring(8);
+            GoodsBusiness goods = new GoodsBusiness();
+            using (new Ui())
+            {
+                Form shell, f = Open("admin", "admin1234", 12, "frmGoods", out shell);
+                Search(shell, Grid(f, "_gccList"), n => n >= 8);
+                Tool(shell, "Insert");
+                Ui.Type(f, "_xttGoodsCd", code);
+                Ui.Type(f, "_xttPdtNm", "테스트정");
+                PictureBox picture = Ui.Find<PictureBox>(f, "_xptImage");
+                Ui.Do(picture, () => picture.Image = new System.Drawing.Bitmap(3, 2));
+                Tool(shell, "Save");
+                WaitDb(() => goods.Search_GoodsCd(code).Rows.Count == 1);
+                Assert.Equal(3, goods.GetEntity(goods.Search_GoodsCd(code).Rows[0]).Image.YSToImage().Width);
+                Tool(shell, "Update");
+                Ui.Type(f, "_xttPdtNm", "고친정");
+                Tool(shell, "Save");
+                WaitDb(() => (string)goods.Search_GoodsCd(code).Rows[0]["PdtNm"] == "고친정");
+                Tool(shell, "Delete");
+                Assert.Equal("자료를 삭제하시겠습니까?", Ui.Answer(DialogResult.Yes));
+                WaitDb(() => goods.Search_GoodsCd(code).Rows.Count == 0);
+            }
+        }
+
+        [Fact]
+        public void PharmaciesSearchInsertUpdateDeleteAsAdmin()
+        {
+            string name = "약국" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            PharmacyBusiness pharmacies = new PharmacyBusiness();
+            using (new Ui())
+            {
+                Form shell, f = Open("admin", "admin1234", 16, "frmPharmacy", out shell);
+                Search(shell, Grid(f, "_gccList"), n => true);
+                Tool(shell, "Insert");
+                Ui.Type(f, "_xttPRY_BIZNO", "5556677777");
+                Ui.Type(f, "_xttPRY_NAME", name);
+                Tool(shell, "Save");
+                WaitDb(() => pharmacies.Search(name).Rows.Count == 1);
+                Tool(shell, "Update");
+                Ui.Type(f, "_xttPRY_CNAME", "최담당");
+                Tool(shell, "Save");
+                WaitDb(() => (string)pharmacies.Search(name).Rows[0]["PRY_CNAME"] == "최담당");
+                Tool(shell, "Delete");
+                Assert.Equal("자료를 삭제하시겠습니까?", Ui.Answer(DialogResult.Yes));
+                WaitDb(() => pharmacies.Search(name).Rows.Count == 0);
+            }
+        }
+
+        [Fact]
+        public void FavoritesInsertUpdateDeleteAndTheShellMenuFollows()
+        {
+            string biz, id = Member(out biz);
+            FavoriteBusiness favorites = new FavoriteBusiness();
+            using (new Ui())
+            {
+                Form shell, f = Open(id, "pw1234", 14, "frmFavorite", out shell);
+                Search(shell, Grid(f, "_gccList"), n => true);
+                Tool(shell, "Insert");
+                Ui.Type(f, "_xttFavNm", "도매몰");
+                Ui.Type(f, "_xttFavUrl", "http://127.0.0.1/mall");
+                Tool(shell, "Save");
+                WaitDb(() => favorites.Search(biz).Rows.Count == 1);
+                MenuStrip strip = Ui.Find<MenuStrip>(shell, "_msMenu");
+                ToolStripMenuItem menu = Ui.Get(shell, () => strip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "즐겨찾기"));
+                Ui.Wait(() => Ui.Get(shell, () => menu.DropDownItems.Cast<ToolStripItem>().Any(i => i.Text == "도매몰")) ? menu : null);
+                Tool(shell, "Update");
+                Ui.Type(f, "_xttFavNm", "새도매몰");
+                Tool(shell, "Save");
+                WaitDb(() => (string)favorites.Search(biz).Rows[0]["FavNm"] == "새도매몰");
+                Tool(shell, "Delete");
+                Assert.Equal("자료를 삭제하시겠습니까?", Ui.Answer(DialogResult.Yes));
+                WaitDb(() => favorites.Search(biz).Rows.Count == 0);
+            }
+        }
+
+        [Fact]
+        public void MainSuppliersPickSaveAndDelete()
+        {
+            string biz, id = Member(out biz);
+            GoodsPryBusiness pry = new GoodsPryBusiness();
+            pry.InsertUpdate(new PrisaLix.Entity.Jumun.GoodsPryEntity { BizNo = biz, GoodsCd = "1000001" });
+            using (new Ui())
+            {
+                Form shell, f = Open(id, "pw1234", 13, "frmGoodsPry", out shell); try {
+                Ui.Type(f, "_xttSearchText", "1000001");
+                Search(shell, Grid(f, "_gccList"), n => n == 1);
+                Tool(shell, "Update");
+                Ui.Type(f, "_xttInCtrNm", "약품");
+                Key(f, "_xttInCtrNm", Keys.Enter);
+                Pick("frmCustomer");
+                Ui.Type(f, "_xttRctCtrNm", "약품");
+                Key(f, "_xttRctCtrNm", Keys.Enter);
+                Pick("frmCustomer");
+                Tool(shell, "Save");
+                WaitDb(() => (int)pry.Search(biz, "1000001").Rows[0]["InCtrCd"] > 0);
+                Assert.True((int)pry.Search(biz, "1000001").Rows[0]["RctCtrCd"] > 0);
+                Tool(shell, "Delete");
+                Assert.Equal("자료를 삭제하시겠습니까?", Ui.Answer(DialogResult.Yes));
+                WaitDb(() => pry.Search(biz, "1000001").Rows.Count == 0);
+                } catch (Exception e) { Console.WriteLine("REAL " + e); System.Threading.Thread.Sleep(1000); Console.WriteLine("OPEN: " + string.Join(",", Application.OpenForms.Cast<Form>().Select(x => x.Name + "/" + x.Text + "/" + (x.Name == "MessageBox" ? Ui.Find<Label>(x, "Message").Text : "")))); throw; }
+            }
+        }
+
+        static string Today(int days = 0) { return DateTime.Today.AddDays(days).ToString("yyyyMMdd"); }
+
+        static string SmsText() { return File.Exists(Outbox) ? File.ReadAllText(Outbox) : ""; }
+
+        [Theory]
+        [InlineData(21, "frmOrderCust")]
+        [InlineData(18, "frmOrderGoods")]
+        public void OrderSheetsAddEditRemoveHistoryClearAndTransmit(int menu, string name)
+        {
+            string biz, id = Member(out biz);
+            Func<DataTable> lines = () => menu == 21 ? new OrderCustBusiness().Search(biz) : new OrderGoodsBusiness().Search(biz);
+            File.Delete(Outbox);
+            using (new Ui())
+            {
+                Form shell, f = Open(id, "pw1234", menu, name, out shell);
+                DataGridView g = Grid(f, "_gccList"), history = Grid(f, "_gccList2");
+                WaitRows(g, n => n == 1);
+                SetCell(g, 0, "CtrNm", "지오영"); Pick("frmCustomer");
+                SetCell(g, 0, "PdtNm", "타이레놀"); Pick("frmProducts");
+                WaitDb(() => lines().Rows.Count == 1 && lines().Rows[0]["GoodsCd"].ToString() == "1000001");
+                Ui.Click(f, "_sbcListAdd");
+                WaitRows(g, n => n == 2);
+                SetCell(g, 1, "CtrNm", "백제"); Pick("frmCustomer");
+                SetCell(g, 1, "PdtNm", "게보린"); Pick("frmProducts");
+                WaitDb(() => lines().Rows.Count == 2);
+                SetCell(g, 1, "OrdCnt", 3);
+                WaitDb(() => lines().Select("GoodsCd = '1000002' AND OrdCnt = 3").Length == 1);
+                Focus(g, 1);
+                Ui.Click(f, "_sbcListRemove");
+                WaitDb(() => lines().Rows.Count == 1);
+                Tool(shell, "Save");
+                Assert.Equal("전송 완료\r\n\r\n주문서를 확인하시겠습니까?", Ui.Answer(DialogResult.Yes));
+                Ui.Form("frmOrder");
+                DataTable orders = new OrderMasterBusiness().Search(biz, Today(-1), Today(1));
+                Assert.Equal(1, orders.Rows.Count);
+                Assert.Equal(1, (int)orders.Rows[0]["CTR_CODE"]);
+                Assert.Contains("01055500101", SmsText());
+                Assert.Equal(0, lines().Rows.Count);
+                Ui.Do(f, f.Activate);
+                WaitRows(g, n => n == 1);
+                SetCell(g, 0, "PdtNm", "타이레놀"); Pick("frmProducts");
+                WaitRows(history, n => n == 1);
+                Tool(shell, "Delete");
+                Assert.Equal("자료를 전체 초기화 하시겠습니까?", Ui.Answer(DialogResult.Yes));
+                WaitDb(() => lines().Rows.Count == 0);
+            }
+        }
+    }
+}
