@@ -11,7 +11,7 @@ using YS.Core;
 
 namespace OrderService
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, UseSynchronizationContext = false)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public class OrderService : BrasaLin.wsjumunapp.ServiceSoap, BrasaLin.test_wsjumunapp.ServiceSoap
     {
         static DataSet Call(string strProcedure, params SqlParameter[] pParameters)

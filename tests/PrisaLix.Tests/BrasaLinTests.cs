@@ -7,7 +7,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
-using System.ServiceModel;
+using System.Diagnostics;
 using System.Threading;
 using System.Windows.Forms;
 using PrisaLix.Business.Jumun;
@@ -20,26 +20,25 @@ namespace PrisaLix.Tests
     /// <summary>BrasaLin from Program.Main through its real frmMain, against the order service stand-in on a free port.</summary>
     public sealed class BrasaLinTests : IDisposable
     {
-        static ServiceHost _service;
+        static Process _service;
         readonly string _bizNo = "8" + DateTime.Now.Ticks.ToString().Substring(9);
         Thread _thread;
 
-        /// <summary>The service stand-in once per run; this process reads BrasaLin.exe.config with the endpoints moved to its port.</summary>
+        /// <summary>The service stand-in (its own process, settings from PrisaLix.config) once per run; this process reads BrasaLin.exe.config with the endpoints moved to its port.</summary>
         public BrasaLinTests()
         {
             Database.Connect();
             Ui.Reset();
             if (_service == null)
             {
-                ThreadPool.SetMinThreads(32, 32);
                 TcpListener free = new TcpListener(IPAddress.Loopback, 0);
                 free.Start();
                 int port = ((IPEndPoint)free.LocalEndpoint).Port;
                 free.Stop();
-                // Opened off the test thread, so the service does not dispatch through xunit's synchronization context.
-                Thread open = new Thread(() => _service = global::OrderService.OrderService.Open(port));
-                open.Start();
-                open.Join();
+                string exe = typeof(global::OrderService.OrderService).Assembly.Location;
+                _service = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port) { UseShellExecute = false, RedirectStandardOutput = true });
+                AppDomain.CurrentDomain.ProcessExit += (s, e) => _service.Kill();
+                Assert.StartsWith("OrderService on", _service.StandardOutput.ReadLine());
                 string config = Path.Combine(Path.GetTempPath(), "BrasaLin-test.exe.config");
                 File.WriteAllText(config, File.ReadAllText(typeof(BrasaLin.frmMain).Assembly.Location + ".config").Replace("127.0.0.1:8731", "127.0.0.1:" + port));
                 object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);

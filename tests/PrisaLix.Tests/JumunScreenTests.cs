@@ -47,14 +47,15 @@ namespace PrisaLix.Tests
         }
 
         static DataGridView Grid(Form f, string name) { return Ui.Find<DataGridView>(f, name); }
-        static int Rows(DataGridView g) { return Ui.Get(g, () => g.RowCount - (g.AllowUserToAddRows ? 1 : 0)); }
+        /// <summary>The rows of the table the grid shows (Mono's grid may keep a stale new-row line).</summary>
+        static int Rows(DataGridView g) { return Ui.Get(g, () => g.DataSource is DataTable ? ((DataTable)g.DataSource).DefaultView.Count : g.DataSource is DataView ? ((DataView)g.DataSource).Count : 0); }
         static void WaitRows(DataGridView g, Func<int, bool> ok) { Ui.Wait(() => ok(Rows(g)) ? g : null); }
         static object Cell(DataGridView g, int row, string column) { return Ui.Get(g, () => g[column, row].Value); }
         /// <summary>Types a value into a cell as the user does (the grid raises CellValueChanged); a lookup it opens stays open.</summary>
         static void SetCell(DataGridView g, int row, string column, object value) { Ui.Do(g, () => { g.CurrentCell = g[column, row]; g[column, row].Value = value; }); }
         static void Focus(DataGridView g, int row) { Ui.Get(g, () => { g.CurrentCell = g[g.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row]; return 0; }); }
         /// <summary>Picks the first row of the open lookup popup.</summary>
-        static void Pick(string popup) { Form p = Ui.Form(popup); WaitRows(Grid(p, "_gcList"), n => n > 0); Ui.Click(p, "_sbSelect"); Ui.Wait(() => p.IsDisposed || !Ui.Get(p, () => p.Visible) ? p : null); }
+        static void Pick(string popup) { Form p = Ui.Form(popup); WaitRows(Grid(p, "_gcList"), n => n > 0); Ui.Click(p, "_sbSelect"); Ui.Wait(() => Application.OpenForms.Cast<Form>().Contains(p) ? null : p); }
 
         /// <summary>Runs the screen's search and waits until it has ended (the toolbar follows the screen's mode again).</summary>
         static void Search(Form shell, DataGridView g, Func<int, bool> ok)
@@ -63,6 +64,13 @@ namespace PrisaLix.Tests
             WaitRows(g, ok);
             System.Threading.Thread.Sleep(300);
             Tool(shell, "Search", false);
+        }
+
+        /// <summary>Brings the button's tab page to the front (as the user does) and clicks it.</summary>
+        static void Press(Form f, string name)
+        {
+            Button b = Ui.Find<Button>(f, name);
+            Ui.Do(b, () => { for (Control c = b; c != null; c = c.Parent) if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c; b.PerformClick(); });
         }
 
         static void WaitDb(Func<bool> ok) { Ui.Wait(() => ok() ? "" : null); }
@@ -182,7 +190,7 @@ namespace PrisaLix.Tests
             pry.InsertUpdate(new PrisaLix.Entity.Jumun.GoodsPryEntity { BizNo = biz, GoodsCd = "1000001" });
             using (new Ui())
             {
-                Form shell, f = Open(id, "pw1234", 13, "frmGoodsPry", out shell); try {
+                Form shell, f = Open(id, "pw1234", 13, "frmGoodsPry", out shell);
                 Ui.Type(f, "_xttSearchText", "1000001");
                 Search(shell, Grid(f, "_gccList"), n => n == 1);
                 Tool(shell, "Update");
@@ -198,7 +206,6 @@ namespace PrisaLix.Tests
                 Tool(shell, "Delete");
                 Assert.Equal("자료를 삭제하시겠습니까?", Ui.Answer(DialogResult.Yes));
                 WaitDb(() => pry.Search(biz, "1000001").Rows.Count == 0);
-                } catch (Exception e) { Console.WriteLine("REAL " + e); System.Threading.Thread.Sleep(1000); Console.WriteLine("OPEN: " + string.Join(",", Application.OpenForms.Cast<Form>().Select(x => x.Name + "/" + x.Text + "/" + (x.Name == "MessageBox" ? Ui.Find<Label>(x, "Message").Text : "")))); throw; }
             }
         }
 
@@ -207,8 +214,8 @@ namespace PrisaLix.Tests
         static string SmsText() { return File.Exists(Outbox) ? File.ReadAllText(Outbox) : ""; }
 
         [Theory]
-        [InlineData(21, "frmOrderCust")]
         [InlineData(18, "frmOrderGoods")]
+        [InlineData(21, "frmOrderCust")]
         public void OrderSheetsAddEditRemoveHistoryClearAndTransmit(int menu, string name)
         {
             string biz, id = Member(out biz);
@@ -247,6 +254,103 @@ namespace PrisaLix.Tests
                 Tool(shell, "Delete");
                 Assert.Equal("자료를 전체 초기화 하시겠습니까?", Ui.Answer(DialogResult.Yes));
                 WaitDb(() => lines().Rows.Count == 0);
+            }
+        }
+
+        [Fact]
+        public void OrdersNewOrderSaveMessageThreadAndBrasaLin()
+        {
+            string biz, id = Member(out biz);
+            File.Delete(Outbox);
+            using (new Ui())
+            {
+                Form shell, f = Open(id, "pw1234", 11, "frmOrder", out shell); try {
+                Search(shell, Grid(f, "_gccMasterList"), n => n == 0);
+                Tool(shell, "Insert");
+                Ui.Type(f, "_xtt검색어", "동원");
+                Key(f, "_xtt검색어", Keys.Enter);
+                Pick("frmCustomer");
+                Press(f, "_sbcDetailListAdd");
+                DataGridView detail = Grid(f, "_gccDetailList");
+                WaitRows(detail, n => n == 1);
+                SetCell(detail, 0, "OP_NAME", "게보린"); Pick("frmProducts");
+                Tool(shell, "Save");
+                WaitDb(() => new OrderMasterBusiness().Search(biz, Today(-1), Today(1)).Rows.Count == 1);
+                DataRow order = new OrderMasterBusiness().Search(biz, Today(-1), Today(1)).Rows[0];
+                Assert.Equal(4, (int)order["CTR_CODE"]);
+                Assert.Equal("1000002", new OrderDetailBusiness().Search((int)order["OD_CODE"]).Rows[0]["OP_GCODE"].ToString());
+                Ui.Wait(() => SmsText().Contains("01055500104") ? "" : null);
+                int texts = SmsText().Split('\n').Length;
+                Ui.Type(f, "_xmmMm", "오후 배송 부탁드립니다");
+                Press(f, "_sbcCmtConfirm");
+                WaitDb(() => new OrderMessageBusiness().Search((int)order["OD_CODE"]).Rows.Count == 1);
+                Ui.Wait(() => SmsText().Split('\n').Length > texts ? "" : null);
+                Press(f, "_sbcCmtReload");
+                WaitRows(Grid(f, "_gccMessageList"), n => n == 1);
+                string ini = Path.Combine("C:\\Garrelix\\BrasaLin", "BrasaLin.ini");
+                File.Delete(ini);
+                Press(f, "_sbcBrasaLin");
+                Ui.Wait(() => File.Exists(ini) && File.ReadAllText(ini, System.Text.Encoding.Default).Contains("주문앱=" + order["OD_CODE"] + "|") ? ini : null);
+                } catch (Exception e) { Console.WriteLine("REAL " + e.Message + " BOX " + string.Join("; ", Application.OpenForms.Cast<Form>().Where(x => x.Name == "MessageBox").Select(x => Ui.Find<Label>(x, "Message").Text))); throw; }
+            }
+        }
+
+        [Fact]
+        public void MessageHistorySearchSelectAndMoveToTheOrder()
+        {
+            string biz, id = Member(out biz);
+            PrisaLix.Entity.Jumun.OrderMasterEntity master = new PrisaLix.Entity.Jumun.OrderMasterEntity { PRY_BIZNO = biz, PRY_NAME = "온누리약국", CTR_CODE = 2, CTR_NAME = "백제약품", SM_DATE = DateTime.Now, OD_REGDATE = DateTime.Now, OD_READREGDATE = DateTime.Now };
+            int code = (int)new OrderMasterBusiness().Insert(master, new OrderDetailBusiness().Search(-1)).Rows[0]["OD_CODE"];
+            new OrderMessageBusiness().Insert(new PrisaLix.Entity.Jumun.OrderMessageEntity { OD_CODE = code, OM_CONTENT = "내일 오전 배송" });
+            using (new Ui())
+            {
+                Form shell, f = Open(id, "pw1234", 20, "frmMessageHistory", out shell);
+                DataGridView list = Grid(f, "_gccList");
+                Search(shell, list, n => n == 1);
+                Focus(list, 0);
+                WaitRows(Grid(f, "_gccMessageList"), n => n == 1);
+                string ini = Path.Combine("C:\\Garrelix\\BrasaLin", "BrasaLin.ini");
+                File.Delete(ini);
+                Press(f, "_sbcBrasaLinSend");
+                Ui.Wait(() => File.Exists(ini) && File.ReadAllText(ini, System.Text.Encoding.Default).Contains("주문앱=" + code + "|") ? ini : null);
+            }
+        }
+
+        [Theory]
+        [InlineData(11, "frmOrder")] [InlineData(18, "frmOrderGoods")] [InlineData(20, "frmMessageHistory")] [InlineData(21, "frmOrderCust")]
+        public void StartParameterOpensTheOrderingScreenAfterAutoLogin(int menu, string name)
+        {
+            string biz, id = Member(out biz);
+            PrisaLix.Core.ConfigManager.Account = id;
+            PrisaLix.Core.ConfigManager.Password = "pw1234";
+            PrisaLix.Core.ConfigManager.HasToSave = "1";
+            using (new Ui("YsMenuCd_" + menu))
+            {
+                Form login = Ui.Form("frmLogin");
+                Ui.Do(login, login.Activate);
+                Ui.Form(name);
+            }
+        }
+
+        [Fact]
+        public void ExportsPrintPreviewAndLayoutOnTheGoodsScreen()
+        {
+            string biz, id = Member(out biz), folder = Path.Combine(YS.Core.SystemManager.GetApplicationPath(), "Export");
+            using (new Ui())
+            {
+                Form shell, f = Open(id, "pw1234", 12, "frmGoods", out shell);
+                Search(shell, Grid(f, "_gccList"), n => n >= 8);
+                DateTime start = DateTime.Now.AddSeconds(-1);
+                ToolStripDropDownButton export = (ToolStripDropDownButton)Ui.Get(shell, () => Ui.Find<ToolStrip>(shell, "_tsButton").Items["_tsbExport"]);
+                Ui.Do(shell, () => export.DropDownItems[0].PerformClick());
+                Assert.StartsWith("파일로 내보냈습니다.", Ui.Answer());
+                Assert.Contains(Directory.GetFiles(folder), file => File.GetLastWriteTime(file) >= start && file.Contains("상품관리"));
+                Tool(shell, "PrintPreview");
+                Form preview = Ui.Wait(() => Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(x => x != f && x != shell && x.Name != "frmLogin" && x.Visible));
+                Ui.Do(preview, preview.Close);
+                Tool(shell, "SaveLayout");
+                Assert.Equal("현재 화면의 레이아웃을 저장 하시겠습니까?", Ui.Answer(DialogResult.Yes));
+                Ui.Wait(() => Directory.GetFiles(PrisaLix.UI.XForm.LayoutFolderPath, "12_frmGoods*").Length > 0 ? "" : null);
             }
         }
     }

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraGrid (no registry serves it): GridControl is a DataGridView bound to the DataTable or DataView,
 // GridView the view over it. A row handle is the row's position in the bound list (the DataView the grid shows, in its
 // sort and filter order); data members read the list, so they work while the grid is hidden. Layout files keep each
-// column's order, width and visibility.
+// column's order, width and visibility. New rows come from AddNewRow (the DataGridView's own new-row line stays off).
 using System;
 using System.Collections;
 using System.Collections.ObjectModel;
@@ -147,6 +147,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         int _focused = -1;
         bool _syncing;
         int _editedRow = -1;
+        DataRow _newRow;
 
         public GridView()
         {
@@ -182,7 +183,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             foreach (GridColumn c in Columns) AddToGrid(c);
             grid.CurrentCellChanged += (s, e) => { if (!_syncing) SetFocused(grid.CurrentCell == null ? -1 : grid.CurrentCell.RowIndex); };
-            grid.DataSourceChanged += (s, e) => OnDataSourceChanged();
+            grid.DataSourceChanged += (s, e) => { if (!_syncing) OnDataSourceChanged(); };
             grid.CurrentCellDirtyStateChanged += (s, e) => { if (grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             grid.CellValueChanged += (s, e) =>
             {
@@ -197,7 +198,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 ((DataRowView)(e.RowIndex < RowCount ? DataView[e.RowIndex] : null))?.EndEdit();
                 RowUpdated?.Invoke(this, new RowObjectEventArgs(e.RowIndex, GetDataRow(e.RowIndex)));
             };
-            grid.DefaultValuesNeeded += (s, e) => InitNewRow?.Invoke(this, new InitNewRowEventArgs(RowCount - 1));
             grid.CellFormatting += OnCellFormatting;
             grid.DataError += (s, e) => { e.ThrowException = false; };
             ApplyOptions();
@@ -261,7 +261,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (grid == null) return;
             bool readOnly = OptionsBehavior.ReadOnly || !OptionsBehavior.Editable;
             foreach (GridColumn c in Columns) if (c.GridViewColumn != null) c.GridViewColumn.ReadOnly = readOnly || !c.OptionsColumn.AllowEdit;
-            grid.AllowUserToAddRows = !readOnly && OptionsBehavior.AllowAddRows == DefaultBoolean.True && OptionsView.NewItemRowPosition != NewItemRowPosition.None;
             grid.EditMode = readOnly ? DataGridViewEditMode.EditProgrammatically : DataGridViewEditMode.EditOnKeystrokeOrF2;
         }
 
@@ -299,7 +298,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public bool IsDataRow(int rowHandle) { return rowHandle >= 0 && rowHandle < RowCount; }
 
-        public DataRow GetDataRow(int rowHandle) { return IsDataRow(rowHandle) ? DataView[rowHandle].Row : null; }
+        public DataRow GetDataRow(int rowHandle) { return IsDataRow(rowHandle) ? DataView[rowHandle].Row : _newRow != null && rowHandle == RowCount ? _newRow : null; }
 
         public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
 
@@ -328,17 +327,18 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void RefreshData() { GridControl?.Refresh(); }
 
-        /// <summary>Adds a row to the bound list, lets InitNewRow fill it, posts it and focuses it.</summary>
+        /// <summary>Adds a row to the bound table: InitNewRow fills it (its handle is the one after the last row), then it is
+        /// added and focused.</summary>
         public void AddNewRow()
         {
             DataView v = DataView;
             if (v == null) return;
             CommitEdit();
-            DataRowView row = v.AddNew();
-            InitNewRow?.Invoke(this, new InitNewRowEventArgs(v.Count - 1));
-            row.EndEdit();
+            DataRow added = _newRow = v.Table.NewRow();
+            try { InitNewRow?.Invoke(this, new InitNewRowEventArgs(v.Count)); }
+            finally { _newRow = null; v.Table.Rows.Add(added); }
             int handle = -1;
-            for (int i = 0; i < v.Count; i++) if (v[i].Row == row.Row) handle = i;
+            for (int i = 0; i < v.Count; i++) if (v[i].Row == added) handle = i;
             SetFocused(handle);
             MakeRowVisible(handle);
         }
