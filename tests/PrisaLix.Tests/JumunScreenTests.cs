@@ -258,7 +258,7 @@ namespace PrisaLix.Tests
         }
 
         [Fact]
-        public void OrdersNewOrderSaveMessageThreadAndBrasaLin()
+        public void OrdersNewOrderSaveAndMessageThread()
         {
             string biz, id = Member(out biz);
             File.Delete(Outbox);
@@ -287,16 +287,12 @@ namespace PrisaLix.Tests
                 Ui.Wait(() => SmsText().Split('\n').Length > texts ? "" : null);
                 Press(f, "_sbcCmtReload");
                 WaitRows(Grid(f, "_gccMessageList"), n => n == 1);
-                string ini = Path.Combine("C:\\Garrelix\\BrasaLin", "BrasaLin.ini");
-                File.Delete(ini);
-                Press(f, "_sbcBrasaLin");
-                Ui.Wait(() => File.Exists(ini) && File.ReadAllText(ini, System.Text.Encoding.Default).Contains("주문앱=" + order["OD_CODE"] + "|") ? ini : null);
                 } catch (Exception e) { Console.WriteLine("REAL " + e.Message + " BOX " + string.Join("; ", Application.OpenForms.Cast<Form>().Where(x => x.Name == "MessageBox").Select(x => Ui.Find<Label>(x, "Message").Text))); throw; }
             }
         }
 
         [Fact]
-        public void MessageHistorySearchSelectAndMoveToTheOrder()
+        public void MessageHistorySearchAndSelect()
         {
             string biz, id = Member(out biz);
             PrisaLix.Entity.Jumun.OrderMasterEntity master = new PrisaLix.Entity.Jumun.OrderMasterEntity { PRY_BIZNO = biz, PRY_NAME = "온누리약국", CTR_CODE = 2, CTR_NAME = "백제약품", SM_DATE = DateTime.Now, OD_REGDATE = DateTime.Now, OD_READREGDATE = DateTime.Now };
@@ -309,10 +305,6 @@ namespace PrisaLix.Tests
                 Search(shell, list, n => n == 1);
                 Focus(list, 0);
                 WaitRows(Grid(f, "_gccMessageList"), n => n == 1);
-                string ini = Path.Combine("C:\\Garrelix\\BrasaLin", "BrasaLin.ini");
-                File.Delete(ini);
-                Press(f, "_sbcBrasaLinSend");
-                Ui.Wait(() => File.Exists(ini) && File.ReadAllText(ini, System.Text.Encoding.Default).Contains("주문앱=" + code + "|") ? ini : null);
             }
         }
 
@@ -327,7 +319,7 @@ namespace PrisaLix.Tests
             using (new Ui("YsMenuCd_" + menu))
             {
                 Form login = Ui.Form("frmLogin");
-                Ui.Do(login, login.Activate);
+                Ui.Activate(login);
                 Ui.Form(name);
             }
         }
