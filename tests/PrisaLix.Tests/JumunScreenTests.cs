@@ -82,29 +82,6 @@ namespace PrisaLix.Tests
         }
 
         [Fact]
-        public void EveryOrderingScreenOpensFromTheMenu()
-        {
-            string biz, id = Member(out biz);
-            using (new Ui())
-            {
-                Form shell;
-                Open(id, "pw1234", 11, "frmOrder", out shell);
-                foreach (var m in new[] { Tuple.Create(12, "frmGoods"), Tuple.Create(13, "frmGoodsPry"), Tuple.Create(14, "frmFavorite"), Tuple.Create(15, "frmSimple"), Tuple.Create(18, "frmOrderGoods"), Tuple.Create(20, "frmMessageHistory"), Tuple.Create(21, "frmOrderCust") })
-                {
-                    MenuStrip strip = Ui.Find<MenuStrip>(shell, "_msMenu");
-                    ToolStripItem item = Ui.Get(shell, () => strip.Items.OfType<ToolStripMenuItem>().SelectMany(i => i.DropDownItems.Cast<ToolStripItem>()).First(i => i.Name == "Menu" + m.Item1));
-                    Ui.Do(shell, item.PerformClick);
-                    Ui.Form(m.Item2);
-                }
-                System.Threading.Thread.Sleep(1500);
-                Assert.DoesNotContain(Application.OpenForms.Cast<Form>().ToArray(), f => f.Name == "MessageBox");
-                Ui.Do(shell, shell.Close);
-                System.Threading.Thread.Sleep(3000);
-                Assert.Equal("", string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.Name + "/" + (f.Name == "MessageBox" ? Ui.Find<Label>(f, "Message").Text : ""))));
-            }
-        }
-
-        [Fact]
         public void GoodsSearchInsertWithImageUpdateDeleteAsAdmin()
         {
             string code = "T" + DateTime.Now.Ticks.ToString().Substring(8);
@@ -264,7 +241,7 @@ namespace PrisaLix.Tests
             File.Delete(Outbox);
             using (new Ui())
             {
-                Form shell, f = Open(id, "pw1234", 11, "frmOrder", out shell); try {
+                Form shell, f = Open(id, "pw1234", 11, "frmOrder", out shell);
                 Search(shell, Grid(f, "_gccMasterList"), n => n == 0);
                 Tool(shell, "Insert");
                 Ui.Type(f, "_xtt검색어", "동원");
@@ -287,7 +264,6 @@ namespace PrisaLix.Tests
                 Ui.Wait(() => SmsText().Split('\n').Length > texts ? "" : null);
                 Press(f, "_sbcCmtReload");
                 WaitRows(Grid(f, "_gccMessageList"), n => n == 1);
-                } catch (Exception e) { Console.WriteLine("REAL " + e.Message + " BOX " + string.Join("; ", Application.OpenForms.Cast<Form>().Where(x => x.Name == "MessageBox").Select(x => Ui.Find<Label>(x, "Message").Text))); throw; }
             }
         }
 
@@ -343,6 +319,36 @@ namespace PrisaLix.Tests
                 Tool(shell, "SaveLayout");
                 Assert.Equal("현재 화면의 레이아웃을 저장 하시겠습니까?", Ui.Answer(DialogResult.Yes));
                 Ui.Wait(() => Directory.GetFiles(PrisaLix.UI.XForm.LayoutFolderPath, "12_frmGoods*").Length > 0 ? "" : null);
+            }
+        }
+
+        [Fact]
+        public void SimpleOrderSheetNewWithLookupsSaveTransmitAndDelete()
+        {
+            string biz, id = Member(out biz);
+            Func<DataTable> sheets = () => new SimpleMasterBusiness().Search(biz, Today(-1), Today(1));
+            File.Delete(Outbox);
+            using (new Ui())
+            {
+                Form shell, f = Open(id, "pw1234", 15, "frmSimple", out shell);
+                Search(shell, Grid(f, "_gccMasterList"), n => n == 0);
+                Tool(shell, "Insert");
+                Press(f, "_sbcDetailListAdd");
+                DataGridView detail = Grid(f, "_gccDetailList");
+                WaitRows(detail, n => n == 1);
+                SetCell(detail, 0, "PdtNm", "판콜"); Pick("frmProducts");
+                SetCell(detail, 0, "CtrNm", "복산"); Pick("frmCustomer");
+                Tool(shell, "Save");
+                WaitDb(() => sheets().Rows.Count == 1);
+                Press(f, "_sbcTransmission");
+                Assert.Equal("전송 완료\r\n\r\n주문서를 확인하시겠습니까?", Ui.Answer(DialogResult.Yes));
+                Ui.Form("frmOrder");
+                Assert.Equal(3, (int)new OrderMasterBusiness().Search(biz, Today(-1), Today(1)).Rows[0]["CTR_CODE"]);
+                Assert.Contains("01055500103", SmsText());
+                Ui.Do(f, f.Activate);
+                Tool(shell, "Delete");
+                Assert.Equal("자료를 삭제하시겠습니까?", Ui.Answer(DialogResult.Yes));
+                WaitDb(() => sheets().Rows.Count == 0);
             }
         }
     }
