@@ -9,7 +9,7 @@ RUNNER="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tool
 export MONO_IOMAP=all XDG_CONFIG_HOME="${XDG_CONFIG_HOME:-/tmp/prisalix-test-config}"
 XVFB=()
 [ -z "$DISPLAY" ] && XVFB=(xvfb-run -a -s "-screen 0 1280x1024x24")
-CLASSES=$(sed -n 's/^ *public class \([A-Za-z]*Tests\)\b.*/\1/p' tests/PrisaLix.Tests/*.cs)
+CLASSES=$(sed -n 's/^ *public \(sealed \)\?class \([A-Za-z]*Tests\)\b.*/\2/p' tests/PrisaLix.Tests/*.cs)
 [ $# -gt 0 ] && CLASSES="-"
 rc=0; total=0; failed=0; skipped=0
 for class in $CLASSES; do
