@@ -50,9 +50,8 @@ namespace PrisaLix.Tests
         /// <summary>The rows of the table the grid shows (Mono's grid may keep a stale new-row line).</summary>
         static int Rows(DataGridView g) { return Ui.Get(g, () => g.DataSource is DataTable ? ((DataTable)g.DataSource).DefaultView.Count : g.DataSource is DataView ? ((DataView)g.DataSource).Count : 0); }
         static void WaitRows(DataGridView g, Func<int, bool> ok) { Ui.Wait(() => ok(Rows(g)) ? g : null); }
-        static object Cell(DataGridView g, int row, string column) { return Ui.Get(g, () => g[column, row].Value); }
         /// <summary>Types a value into a cell as the user does (the grid raises CellValueChanged); a lookup it opens stays open.</summary>
-        static void SetCell(DataGridView g, int row, string column, object value) { Ui.Do(g, () => { g.CurrentCell = g[column, row]; g[column, row].Value = value; }); }
+        static void SetCell(DataGridView g, int row, string column, object value) { Ui.Do(g, () => { g.EndEdit(); g.CurrentCell = g[column, row]; g[column, row].Value = value; }); }
         static void Focus(DataGridView g, int row) { Ui.Get(g, () => { g.CurrentCell = g[g.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row]; return 0; }); }
         /// <summary>Picks the first row of the open lookup popup.</summary>
         static void Pick(string popup) { Form p = Ui.Form(popup); WaitRows(Grid(p, "_gcList"), n => n > 0); Ui.Click(p, "_sbSelect"); Ui.Wait(() => Application.OpenForms.Cast<Form>().Contains(p) ? null : p); }
@@ -314,8 +313,9 @@ namespace PrisaLix.Tests
                 Assert.StartsWith("파일로 내보냈습니다.", Ui.Answer());
                 Assert.Contains(Directory.GetFiles(folder), file => File.GetLastWriteTime(file) >= start && file.Contains("상품관리"));
                 Tool(shell, "PrintPreview");
-                Form preview = Ui.Wait(() => Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(x => x != f && x != shell && x.Name != "frmLogin" && x.Visible));
+                Form preview = Ui.Form("PrintPreview");
                 Ui.Do(preview, preview.Close);
+                Ui.Wait(() => Application.OpenForms.Cast<Form>().Contains(preview) ? null : preview);
                 Tool(shell, "SaveLayout");
                 Assert.Equal("현재 화면의 레이아웃을 저장 하시겠습니까?", Ui.Answer(DialogResult.Yes));
                 Ui.Wait(() => Directory.GetFiles(PrisaLix.UI.XForm.LayoutFolderPath, "12_frmGoods*").Length > 0 ? "" : null);
@@ -333,7 +333,6 @@ namespace PrisaLix.Tests
                 Form shell, f = Open(id, "pw1234", 15, "frmSimple", out shell);
                 Search(shell, Grid(f, "_gccMasterList"), n => n == 0);
                 Tool(shell, "Insert");
-                Press(f, "_sbcDetailListAdd");
                 DataGridView detail = Grid(f, "_gccDetailList");
                 WaitRows(detail, n => n == 1);
                 SetCell(detail, 0, "PdtNm", "판콜"); Pick("frmProducts");
