@@ -84,10 +84,17 @@ namespace PrisaLix
 		/// </summary>
 		public void BrasaLinSend(string strOrder)
 		{
-			string strFolder = "C:\\Garrelix\\BrasaLin";
-			Directory.CreateDirectory(strFolder);
-			File.WriteAllText(Path.Combine(strFolder, "BrasaLin.ini"),
-				string.Format("[호출]\r\n주문앱={0}|{1:yyyyMMddHHmmss}\r\n", strOrder, DateTime.Now), Encoding.Default);
+			try
+			{
+				string strFolder = "C:\\Garrelix\\BrasaLin";
+				Directory.CreateDirectory(strFolder);
+				File.WriteAllText(strFolder + "\\BrasaLin.ini",
+					string.Format("[호출]\r\n주문앱={0}|{1:yyyyMMddHHmmss}\r\n", strOrder, DateTime.Now), Encoding.Default);
+			}
+			catch (Exception pException)
+			{
+				DevExpressManager.ShowErrorMessage(pException);
+			}
 		}
 		#endregion
 
