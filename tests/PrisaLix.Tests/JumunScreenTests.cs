@@ -202,13 +202,13 @@ namespace PrisaLix.Tests
                 Form shell, f = Open(id, "pw1234", menu, name, out shell);
                 DataGridView g = Grid(f, "_gccList"), history = Grid(f, "_gccList2");
                 WaitRows(g, n => n == 1);
-                SetCell(g, 0, "CtrNm", "지오영"); Pick("frmCustomer");
                 SetCell(g, 0, "PdtNm", "타이레놀"); Pick("frmProducts");
+                SetCell(g, 0, "CtrNm", "지오영"); Pick("frmCustomer");
                 WaitDb(() => lines().Rows.Count == 1 && lines().Rows[0]["GoodsCd"].ToString() == "1000001");
                 Ui.Click(f, "_sbcListAdd");
                 WaitRows(g, n => n == 2);
-                SetCell(g, 1, "CtrNm", "백제"); Pick("frmCustomer");
                 SetCell(g, 1, "PdtNm", "게보린"); Pick("frmProducts");
+                SetCell(g, 1, "CtrNm", "백제"); Pick("frmCustomer");
                 WaitDb(() => lines().Rows.Count == 2);
                 SetCell(g, 1, "OrdCnt", 3);
                 WaitDb(() => lines().Select("GoodsCd = '1000002' AND OrdCnt = 3").Length == 1);
