@@ -26,9 +26,10 @@ namespace PrisaLix.Core
             { "SecurityKey", "PrisaLix" },
         };
 
-        static Dictionary<string, string> Load()
+        /// <summary>The keys the settings file holds, over the defaults unless bWithDefaults is false.</summary>
+        static Dictionary<string, string> Load(bool bWithDefaults = true)
         {
-            Dictionary<string, string> values = new Dictionary<string, string>(_defaults);
+            Dictionary<string, string> values = bWithDefaults ? new Dictionary<string, string>(_defaults) : new Dictionary<string, string>();
             if (!File.Exists(SettingsPath)) return values;
             foreach (string line in File.ReadAllLines(SettingsPath, Encoding.UTF8))
             {
@@ -46,12 +47,7 @@ namespace PrisaLix.Core
 
         static void Set(string key, string value)
         {
-            Dictionary<string, string> values = new Dictionary<string, string>();
-            if (File.Exists(SettingsPath)) foreach (string line in File.ReadAllLines(SettingsPath, Encoding.UTF8))
-            {
-                int i = line.IndexOf('=');
-                if (i > 0) values[line.Substring(0, i).Trim()] = line.Substring(i + 1);
-            }
+            Dictionary<string, string> values = Load(false);
             values[key] = value ?? string.Empty;
             Directory.CreateDirectory(Path.GetDirectoryName(SettingsPath));
             List<string> lines = new List<string>();
