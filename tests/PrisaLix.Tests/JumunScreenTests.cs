@@ -139,6 +139,9 @@ namespace PrisaLix.Tests
             using (new Ui())
             {
                 Form shell, f = Open(id, "pw1234", 14, "frmFavorite", out shell);
+                // The screen searches when it is activated, and refuses to close while it searches.
+                var worker = (System.ComponentModel.BackgroundWorker)f.GetType().GetField("_bwcSearch", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
+                Ui.Wait(() => Ui.Get(f, () => worker.IsBusy) ? null : worker);
                 Search(shell, Grid(f, "_gccList"), n => true);
                 Tool(shell, "Insert");
                 Ui.Type(f, "_xttFavNm", "도매몰");
@@ -155,6 +158,7 @@ namespace PrisaLix.Tests
                 Tool(shell, "Delete");
                 Assert.Equal("자료를 삭제하시겠습니까?", Ui.Answer(DialogResult.Yes));
                 WaitDb(() => favorites.Search(biz).Rows.Count == 0);
+                Ui.Wait(() => Ui.Get(f, () => worker.IsBusy) ? null : worker);
             }
         }
 
