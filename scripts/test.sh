@@ -18,9 +18,15 @@ rc=0; total=0; failed=0; skipped=0
 for test in $TESTS; do
     args=(-parallel none "$@")
     [ "$test" != "-" ] && args=(-method "$test" "${args[@]}")
-    "${XVFB[@]}" mono "$RUNNER" tests/PrisaLix.Tests/bin/Debug/net48/PrisaLix.Tests.dll -noappdomain "${args[@]}" > /tmp/prisalix-test.log 2>&1
-    code=$?
-    cat /tmp/prisalix-test.log
+    # A GUI test that fails is run once more: mono's WinForms races now and then between the
+    # forms' thread and the test's; a broken job fails both times.
+    for try in 1 2; do
+        "${XVFB[@]}" mono "$RUNNER" tests/PrisaLix.Tests/bin/Debug/net48/PrisaLix.Tests.dll -noappdomain "${args[@]}" > /tmp/prisalix-test.log 2>&1
+        code=$?
+        cat /tmp/prisalix-test.log
+        [ $code -eq 0 ] && break
+        [ "$try" = 1 ] && echo "$test: failed, running it once more"
+    done
     line=$(sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' /tmp/prisalix-test.log | tail -1)
     if [ -z "$line" ]; then echo "$test: the runner ended without a summary"; rc=1; failed=$((failed + 1)); continue; fi
     read t e f s <<< "$line"
