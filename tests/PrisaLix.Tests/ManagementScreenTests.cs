@@ -199,6 +199,25 @@ namespace PrisaLix.Tests
         }
 
         [Fact]
+        public void RoleMenusOfARoleWithNoneShowNoTicksAfterARoleWithMenus()
+        {
+            string name = NewName("역할");
+            new RoleBusiness().Insert(new RoleEntity { RoleNm = name, Mm = "" }, 1);
+            Session(() =>
+            {
+                Form shell, f = Open(out shell, 35, "frmRoleMenu");
+                ListBox roles = In<ListBox>(f, "_rslbRole", "_pListBox");
+                TreeList tree = In<TreeList>(f, "_rmtRoleMenu", "tlList");
+                Func<string, int> pick = n => Ui.Get(roles, () => roles.SelectedIndex = roles.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == n));
+                Func<CheckState[]> ticks = () => Ui.Get(tree, () => tree.Rows.Cast<DataGridViewRow>().Select(r => (CheckState)r.Cells["__Check"].Value).ToArray());
+                pick("관리자");
+                Ui.Wait(() => ticks().Contains(CheckState.Checked) ? "" : null);
+                pick(name);
+                Assert.All(ticks(), t => Assert.Equal(CheckState.Unchecked, t));
+            });
+        }
+
+        [Fact]
         public void UsersInsertWithAreaCombosSearchUpdateDelete()
         {
             string id = NewName("u");

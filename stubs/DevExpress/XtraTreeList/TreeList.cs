@@ -2,7 +2,7 @@
 // as a tree built from KeyFieldName/ParentFieldName (a row whose parent is not in the table is a root), children indented
 // under their parent in table order. A leading check box column (OptionsView.ShowCheckBoxes) holds each node's CheckState;
 // with OptionsBehavior.AllowRecursiveNodeChecking a click checks the children and updates the parents. Edits write to the
-// node's DataRow, and the tree is rebuilt when the table's rows change.
+// node's DataRow, and the tree is rebuilt when the table's rows change (a new data source starts with no node checked).
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -160,6 +160,7 @@ namespace DevExpress.XtraTreeList
                 if (_table != null) { _table.RowChanged -= Table_Changed; _table.RowDeleted -= Table_Changed; _table.TableCleared -= Table_Cleared; }
                 _table = value as DataTable ?? (value as DataView)?.Table;
                 if (_table != null) { _table.RowChanged += Table_Changed; _table.RowDeleted += Table_Changed; _table.TableCleared += Table_Cleared; }
+                Nodes.Clear(); // a new data source gets new nodes: no check state of the previous table is kept
                 Rebuild();
             }
         }
@@ -202,7 +203,8 @@ namespace DevExpress.XtraTreeList
             finally { _building = false; }
         }
 
-        /// <summary>Builds the nodes from the table (keeping check states and the focused node by key) and the rows from the nodes.</summary>
+        /// <summary>Builds the nodes from the table (keeping check states and the focused node by key; FocusedNodeChanged fires only
+        /// when the focused key changes) and the rows from the nodes.</summary>
         internal void Rebuild()
         {
             if (_updating > 0 || _building) return;
@@ -237,8 +239,7 @@ namespace DevExpress.XtraTreeList
                 BuildRows();
             }
             finally { _building = false; }
-            TreeListNode target = newFocused ?? Nodes.FirstOrDefault();
-            if (target != _focused) SetFocused(target); else _focused = target;
+            if (newFocused != null) _focused = newFocused; else SetFocused(Nodes.FirstOrDefault());
             SyncCurrentCell();
         }
 
