@@ -268,13 +268,25 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (GridControl == null || column.GridViewColumn != null) return;
             DataGridViewColumn c = column.UnboundType == UnboundColumnType.Boolean || column.ColumnEdit is RepositoryItemCheckEdit
-                ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                ? (DataGridViewColumn)new DataGridViewCheckBoxColumn { CellTemplate = new CheckCell() } : new DataGridViewTextBoxColumn();
             c.Name = column.FieldName;
             c.DataPropertyName = column.FieldName;
             column.GridViewColumn = c;
             GridControl.Columns.Add(c);
             column.Apply();
             ApplyOptions();
+        }
+
+        /// <summary>A check cell over a number field, as the check editor shows it: 0 unticked, any other number ticked; a click
+        /// writes 1 or 0.</summary>
+        sealed class CheckCell : DataGridViewCheckBoxCell
+        {
+            protected override object GetValue(int rowIndex)
+            {
+                object value = base.GetValue(rowIndex);
+                TypeCode type = Convert.GetTypeCode(value);
+                return type >= TypeCode.SByte && type <= TypeCode.Decimal ? (object)(Convert.ToDecimal(value) != 0) : value;
+            }
         }
 
         public int FocusedRowHandle
@@ -385,7 +397,8 @@ namespace DevExpress.XtraGrid.Columns
         public string Caption { get; set; } = "";
         public string FieldName { get; set; } = "";
         public int Width { get; set; } = 75;
-        public bool Visible { get; set; } = true;
+        bool _visible = true;
+        public bool Visible { get { return _visible; } set { _visible = value; if (GridViewColumn != null) GridViewColumn.Visible = value; } }
         public int VisibleIndex { get; set; } = -1;
         public UnboundColumnType UnboundType { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
