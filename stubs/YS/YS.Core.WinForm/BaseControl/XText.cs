@@ -37,7 +37,7 @@ namespace YS.Core.WinForm.UI.DevExpress17.BaseControl
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); if (UseSelectAllWhenGotFocus) SelectAll(); }
     }
 
-    /// <summary>An integer shown with Mask (a .NET number format such as "n0").</summary>
+    /// <summary>An integer shown with Mask (a .NET number format such as "n0"); only digits can be typed in.</summary>
     public partial class XInteger : XText
     {
         public string Mask { get; set; } = "";
@@ -50,6 +50,8 @@ namespace YS.Core.WinForm.UI.DevExpress17.BaseControl
         }
 
         public override object EditValue { get { return Value; } set { Value = Convert.ToInt32(value ?? 0); } }
+
+        protected override void OnKeyPress(KeyPressEventArgs e) { e.Handled = (e.KeyChar < '0' || e.KeyChar > '9') && !char.IsControl(e.KeyChar); base.OnKeyPress(e); }
 
         protected override void OnHandleCreated(EventArgs e)
         {
