@@ -8,6 +8,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Diagnostics;
+using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using PrisaLix.Business.Jumun;
@@ -186,6 +187,25 @@ namespace PrisaLix.Tests
             Assert.False(Ui.Get(popup, () => popup.Visible));
             Assert.Equal(new[] { order }, Column(form, "_gccJumunMain", "OD_CODE"));
             Assert.Equal(new[] { "품절 상품이 있습니다" }, Texts(form, "_gccJumunComment", "OM_CONTENT"));
+        }
+
+        [Fact]
+        public void SettingsPanelShowsBelowTheOrderListAndItsTickBoxesTakeTheClick()
+        {
+            Form form = Start();
+            foreach (string box in new[] { "_cecStartup", "_cecSimple" })
+            {
+                Control c = Ui.Find<Control>(form, box);
+                // What a click on the box's middle reaches: the topmost visible control there, from the window down.
+                Control hit = Ui.Get(form, () =>
+                {
+                    Control at = form;
+                    Point p = form.PointToClient(c.PointToScreen(new Point(c.Width / 2, c.Height / 2)));
+                    for (Control child; (child = at.GetChildAtPoint(p, GetChildAtPointSkip.Invisible)) != null; at = child) p = child.PointToClient(at.PointToScreen(p));
+                    return at;
+                });
+                Assert.Same(c, hit);
+            }
         }
 
         [Fact]

@@ -39,7 +39,7 @@ namespace DevExpress.XtraBars.Docking
             {
                 DockPanel p;
                 if (!panels.TryGetValue((string)x.Attribute("Name"), out p)) continue;
-                ((Control)p).Dock = (DockStyle)System.Enum.Parse(typeof(DockStyle), (string)x.Attribute("Dock"));
+                p.Dock = (DockingStyle)System.Enum.Parse(typeof(DockingStyle), (string)x.Attribute("Dock"));
                 p.Width = (int)x.Attribute("Width"); p.Height = (int)x.Attribute("Height"); p.Visible = (bool)x.Attribute("Visible");
             }
         }
