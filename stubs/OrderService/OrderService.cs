@@ -39,7 +39,7 @@ namespace OrderService
             return Call("PR_POS_OrderProduct_S", new SqlParameter("@OD_CODE", OD_CODE));
         }
 
-        /// <summary>The thread of an order; the salesman's messages count as read once the pharmacy has fetched them.</summary>
+        /// <summary>The thread of an order; the salesman's messages, and the order once received, count as read once the pharmacy has fetched them.</summary>
         public DataSet S_POS_OrderMessage(int OD_CODE)
         {
             DataSet ds = Call("PR_POS_OrderMessage_S", new SqlParameter("@OD_CODE", OD_CODE));
@@ -53,11 +53,13 @@ namespace OrderService
             return Call("PR_POS_OrderMessage_I", new SqlParameter("@OD_CODE", OD_CODE), new SqlParameter("@OM_CONTENT", OM_CONTENT));
         }
 
+        /// <summary>The newest unread salesman's message or received order (OD_RYN 'Y') not yet read.</summary>
         public DataSet S_POS_PopupMessage(string PRY_BIZNO)
         {
-            return Call("PR_POS_PopupMessage_S", new SqlParameter("@PRY_BIZNO", PRY_BIZNO));
+            return Call("PR_POS_PopupMessage_S", new SqlParameter("@PRY_BIZNO", PRY_BIZNO), new SqlParameter("@OD_RYN", "Y"));
         }
 
+        /// <summary>주문접수 팝업 생략: the newest unread salesman's message only.</summary>
         public DataSet S_POS_PopupMessage_Popup(string PRY_BIZNO)
         {
             return Call("PR_POS_PopupMessage_S", new SqlParameter("@PRY_BIZNO", PRY_BIZNO));

@@ -81,6 +81,13 @@ namespace PrisaLix.Tests
                     new[] { new SqlParameter("@OD_CODE", odCode), new SqlParameter("@OM_CONTENT", text) });
         }
 
+        /// <summary>The wholesaler's side: it receives the order.</summary>
+        static void WholesalerReceives(int odCode)
+        {
+            using (DBManager db = new DBManager())
+                db.Execute(CommandType.Text, "UPDATE OrderMaster SET OD_RYN = 'Y', OD_STATE = '접수', OD_REGDATE = NOW() WHERE OD_CODE = @OD_CODE", new[] { new SqlParameter("@OD_CODE", odCode) });
+        }
+
         /// <summary>Program.Main(args) on its own UI thread; returns its window once loaded.</summary>
         BrasaLin.frmMain Start(params string[] args)
         {
@@ -187,6 +194,23 @@ namespace PrisaLix.Tests
             Assert.False(Ui.Get(popup, () => popup.Visible));
             Assert.Equal(new[] { order }, Column(form, "_gccJumunMain", "OD_CODE"));
             Assert.Equal(new[] { "품절 상품이 있습니다" }, Texts(form, "_gccJumunComment", "OM_CONTENT"));
+        }
+
+        [Fact]
+        public void ThePollAnnouncesAReceivedOrderUnlessThePopupTickSkipsIt()
+        {
+            int asked = NewOrder(1, 0, "1000001"), received = NewOrder(2, 0, "1000002");
+            SalesmanWrites(asked, "품절 상품이 있습니다");
+            Form form = Start();
+            CheckBox skip = Ui.Find<CheckBox>(form, "_cecPopup");
+            Ui.Get(skip, () => skip.Checked = true);
+            WholesalerReceives(received);
+            // The 30 s timer polls: with the tick only the salesman's message pops up, without it the newer received order.
+            CustomUIControls.TaskbarNotifier popup = Ui.Wait(() => Application.OpenForms.OfType<CustomUIControls.TaskbarNotifier>().FirstOrDefault(p => Ui.Get(p, () => p.Visible)), 40);
+            Assert.Equal(asked.ToString(), popup.CodeText);
+            Ui.Get(popup, () => { popup.Hide(); return true; });
+            Ui.Get(skip, () => skip.Checked = false);
+            Assert.Equal(received.ToString(), Ui.Wait(() => Ui.Get(popup, () => popup.Visible) ? popup.CodeText : null, 40));
         }
 
         [Fact]
