@@ -43,6 +43,10 @@ namespace VALNOTRA.Update3
 
         public Boolean FormShadow { get; set; }
 
+        // 디자이너의 위치·크기와 frmMain.SizeOn 이 늘리는 200 px 는 같은 디자이너 픽셀이다: 글꼴 자동 크기조정을 하지 않는다.
+        protected override bool ScaleChildren { get { return false; } }
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified) { }
+
         protected override CreateParams CreateParams
         {
             get

@@ -70,6 +70,14 @@ namespace PrisaLix.Tests
         }
 
         [Fact]
+        public void StartAndEndButtonsLieInsideTheWindowOnceItHasGrown()
+        {
+            using (UpdaterForm form = Open())
+                foreach (string button in new[] { "btnNext", "btnEnd" })
+                    Assert.True(form.ClientRectangle.Contains(Find<Button>(form, button).Bounds), button);
+        }
+
+        [Fact]
         public void StartDownloadsInstallsAndRunsShells()
         {
             Edit("/bin/sync", "%AppPath%\\shell.sh");
