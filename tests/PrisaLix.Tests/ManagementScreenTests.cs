@@ -171,7 +171,7 @@ namespace PrisaLix.Tests
                 Tool(shell, "Save");
                 Ui.Wait(() => new RoleBusiness().List(name + "수정").Rows.Count == 1 ? "" : null);
                 Tool(shell, "Delete");
-                Ui.Answer(DialogResult.Yes);
+                Ui.Enter(Ui.Form("MessageBox"));
                 Ui.Wait(() => new RoleBusiness().List(name).Rows.Count == 0 ? "" : null);
             });
         }
@@ -277,11 +277,12 @@ namespace PrisaLix.Tests
                 Form shell, f = Open(out shell, 34, "frmRole");
                 Tool(shell, "Search");
                 WaitRows(Grid(f, "_gcList"), c => c > 0);
-                foreach (var format in new[] { new[] { "Excel (xlsx)", "PK" }, new[] { "Excel (xls)", "" }, new[] { "Text", "관리자" }, new[] { "Html", "<table" },
-                    new[] { "Pdf", "%PDF" }, new[] { "Rtf", "{\\rtf1" }, new[] { "Mht", "MIME-Version" }, new[] { "Csv", "관리자" } })
+                foreach (var format in new[] { new[] { "Excel (xlsx)", "PK", ".xlsx" }, new[] { "Excel (xls)", "", ".xls" }, new[] { "Text", "관리자", ".txt" }, new[] { "Html", "<table", ".html" },
+                    new[] { "Pdf", "%PDF", ".pdf" }, new[] { "Rtf", "{\\rtf1", ".rtf" }, new[] { "Mht", "MIME-Version", ".mht" }, new[] { "Csv", "관리자", ".csv" } })
                 {
                     Export(shell, format[0]);
                     string path = Ui.Answer().Split('\n').Last();
+                    Assert.EndsWith(format[2], path);
                     Assert.True(format[1] == "" ? File.ReadAllBytes(path)[0] == 0xd0 : File.ReadAllText(path).Contains(format[1]), format[0] + ": " + path);
                 }
                 Tool(shell, "PrintPreview");

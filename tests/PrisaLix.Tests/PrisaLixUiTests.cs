@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using PrisaLix.Business.Management;
 using PrisaLix.Core;
@@ -40,6 +42,10 @@ namespace PrisaLix.Tests
                 Ui.Type(login, "_xtAccount", "admin");
                 Ui.Type(login, "_xtPassword", "wrong");
                 Ui.Click(login, "_sbOK");
+                Form box = Ui.Form("MessageBox");
+                Label message = Ui.Find<Label>(box, "Message");
+                Assert.True(Ui.Get(box, () => TextRenderer.MeasureText(message.Text, message.Font).Width <= message.Width && box.Controls.Cast<Control>()
+                    .SelectMany(p => p.Controls.OfType<Button>().Select(b => new Rectangle(p.Left + b.Left, p.Top + b.Top, b.Width, b.Height))).All(box.ClientRectangle.Contains)));
                 Assert.Equal("입력한 패스워드가 일치하지 않습니다.", Ui.Answer());
                 Form shell = Ui.LogIn("admin", "admin1234");
                 Assert.Equal("PrisaLix", Ui.Get(shell, () => shell.Text));
@@ -99,6 +105,8 @@ namespace PrisaLix.Tests
                 Ui.Click(Ui.Form("frmLogin"), "_sbcJoin");
                 Form join = Ui.Form("frmJoin");
                 Assert.StartsWith("제1조", Text(join, "_xmm가입약관"));
+                Control hidden = Ui.Find<Control>(join, "_xiID");
+                Assert.False(Ui.Get(hidden, () => hidden.Visible));
                 Ui.Click(join, "_sbSave");
                 Assert.Equal("가입약관에 동의해 주시기 바랍니다.", Ui.Answer());
                 foreach (string name in new[] { "_cec가입약관", "_cec개인정보수집" }) { CheckBox c = Ui.Find<CheckBox>(join, name); Ui.Do(c, () => c.Checked = true); }

@@ -80,6 +80,12 @@ namespace PrisaLix.Tests
             return text;
         }
 
+        /// <summary>Presses Enter on the form's focused control, as the message loop hands it the key.</summary>
+        public static void Enter(Form f)
+        {
+            Do(f, () => { Message key = Message.Create(f.ActiveControl.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero); f.ActiveControl.PreProcessMessage(ref key); });
+        }
+
         /// <summary>Logs in with the login form's boxes and returns the shell.</summary>
         public static Form LogIn(string id, string password)
         {

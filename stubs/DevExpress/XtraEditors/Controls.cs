@@ -9,6 +9,8 @@ namespace DevExpress.XtraEditors
 {
     public class SimpleButton : Button
     {
+        /// <summary>The caption takes the height inside a 2 px border, so that a button of 21 px shows it too.</summary>
+        public SimpleButton() { Padding = new Padding(0, -2, 0, -2); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public IStyleController StyleController { get; set; }
 

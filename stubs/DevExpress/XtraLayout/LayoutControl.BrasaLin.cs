@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress layout members BrasaLin's designer also uses (no registry serves them): a group's
-// Visibility (Never hides the controls of its items) and a layout item's Click (raised by a click on its caption).
+// Visibility (Never hides the controls of its items, as HiddenItems does) and a layout item's Click (raised by a click on its caption).
 using System;
 using System.Drawing;
 using System.Linq;
@@ -38,6 +38,7 @@ namespace DevExpress.XtraLayout
         protected override void OnCreateControl()
         {
             if (Root != null) HideNever(Root, false);
+            foreach (LayoutControlItem item in HiddenItems.OfType<LayoutControlItem>()) if (item.Control != null) item.Control.Visible = false;
             base.OnCreateControl();
         }
 
@@ -46,7 +47,7 @@ namespace DevExpress.XtraLayout
         {
             base.OnMouseUp(e);
             if (Root == null) return;
-            foreach (LayoutControlItem item in Root.Items.OfType<LayoutControlItem>())
+            foreach (LayoutControlItem item in Walk(Root).OfType<LayoutControlItem>())
             {
                 Control c = item.Control;
                 if (c == null || !c.Visible || string.IsNullOrEmpty(item.Text)) continue;

@@ -1,5 +1,8 @@
 // Stand-in for DevExpress.XtraLayout (no registry serves it): LayoutControl is a panel keeping the designer's locations,
-// drawing each item's caption beside its control; the layout file holds each control's bounds.
+// drawing each item's caption beside its control (in nested groups too) and each group's title above its items; the controls
+// of HiddenItems are hidden (LayoutControl.BrasaLin.cs); the layout file holds each control's bounds.
+using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
@@ -35,14 +38,33 @@ namespace DevExpress.XtraLayout
         {
             base.OnPaint(e);
             if (Root == null) return;
-            foreach (LayoutControlItem item in Root.Items.OfType<LayoutControlItem>())
+            foreach (LayoutControlItem item in Walk(Root).OfType<LayoutControlItem>())
             {
                 Control c = item.Control;
                 if (c == null || !item.TextVisible || !c.Visible || string.IsNullOrEmpty(item.Text)) continue;
-                Point p = item.TextLocation == Locations.Top ? new Point(c.Left, c.Top - item.TextSize.Height - 3)
-                    : new Point(c.Left - item.TextSize.Width - 5, c.Top + 3);
-                TextRenderer.DrawText(e.Graphics, item.Text, Font, p, ForeColor);
+                TextRenderer.DrawText(e.Graphics, item.Text, Font, Caption(item), ForeColor);
             }
+            foreach (LayoutControlGroup group in Walk(Root).OfType<LayoutControlGroup>().Where(g => g.GroupBordersVisible && g.TextVisible && !string.IsNullOrEmpty(g.Text)))
+            {
+                LayoutControlItem[] shown = Walk(group).OfType<LayoutControlItem>().Where(i => i.Control != null && i.Control.Visible).ToArray();
+                if (shown.Length == 0) continue;
+                int left = shown.Min(i => i.TextVisible && !string.IsNullOrEmpty(i.Text) ? Caption(i).X : i.Control.Left);
+                int top = shown.Min(i => i.TextVisible && !string.IsNullOrEmpty(i.Text) ? Math.Min(Caption(i).Y, i.Control.Top) : i.Control.Top);
+                TextRenderer.DrawText(e.Graphics, group.Text, Font, new Point(left, top - Font.Height - 6), ForeColor);
+            }
+        }
+
+        /// <summary>The items and groups under the group, those of nested groups too.</summary>
+        static IEnumerable<BaseLayoutItem> Walk(LayoutControlGroup group)
+        {
+            return group.Items.SelectMany(i => i is LayoutControlGroup ? new[] { i }.Concat(Walk((LayoutControlGroup)i)) : new[] { i });
+        }
+
+        /// <summary>Where the item's caption is drawn: above its control or to its left.</summary>
+        static Point Caption(LayoutControlItem item)
+        {
+            Control c = item.Control;
+            return item.TextLocation == Locations.Top ? new Point(c.Left, c.Top - item.TextSize.Height - 3) : new Point(c.Left - item.TextSize.Width - 5, c.Top + 3);
         }
 
         public void SaveLayoutToXml(string path)

@@ -69,7 +69,7 @@ namespace YS.Core.WinForm.UI.DevExpress17
             ShowInformationMessage("파일로 내보냈습니다.\n" + path);
         }
 
-        static string Extension(ExportToFileType type) { return type == ExportToFileType.Text ? "txt" : type.ToString().ToLowerInvariant(); }
+        static string Extension(ExportToFileType type) { return new[] { "xlsx", "xls", "txt", "html", "pdf", "rtf", "mht", "csv" }[(int)type]; }
 
         static IEnumerable<string[]> Lines(GridTable t) { return new[] { t.Columns.Select(c => c.Caption).ToArray() }.Concat(t.Texts); }
 
