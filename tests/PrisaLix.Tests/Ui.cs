@@ -96,10 +96,11 @@ namespace PrisaLix.Tests
             return Form("frmMain");
         }
 
-        /// <summary>The shell's menu as "parent/child" texts.</summary>
+        /// <summary>The shell's menu as "parent/child" texts, once its Load has built it (mono shows the form first).</summary>
         public static string[] Menus(Form shell)
         {
             MenuStrip strip = Find<MenuStrip>(shell, "_msMenu");
+            Wait(() => Get(shell, () => strip.Items.OfType<ToolStripMenuItem>().Any(i => i.Name.StartsWith("Menu"))) ? strip : null);
             return Get(shell, () => strip.Items.OfType<ToolStripMenuItem>().Where(i => i.Name.StartsWith("Menu"))
                 .SelectMany(i => new[] { i.Text }.Concat(i.DropDownItems.Cast<ToolStripItem>().Select(c => i.Text + "/" + c.Text))).ToArray());
         }
