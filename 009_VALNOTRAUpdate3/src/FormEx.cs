@@ -16,6 +16,7 @@ namespace VALNOTRA.Update3
         public FormEx()
         {
             this.FormBorderStyle = FormBorderStyle.None;
+            this.ResizeRedraw = true;   // 창이 커지면 테두리를 새 크기로 다시 그린다
             panSubject.BackColor = Color.FromArgb(230, 230, 255);
             labSubject.Dock = DockStyle.Fill;
             labSubject.TextAlign = ContentAlignment.MiddleLeft;
