@@ -147,6 +147,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         int _focused = -1;
         bool _syncing;
         int _editedRow = -1;
+        object _editValue;
         DataRow _newRow;
 
         public GridView()
@@ -185,11 +186,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CurrentCellChanged += (s, e) => { if (!_syncing) SetFocused(grid.CurrentCell == null ? -1 : grid.CurrentCell.RowIndex); };
             grid.DataSourceChanged += (s, e) => { if (!_syncing) OnDataSourceChanged(); };
             grid.CurrentCellDirtyStateChanged += (s, e) => { if (grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+            // An editor's value is committed while the editor is still open: CellValueChanged follows once the edit has ended,
+            // and only when the value differs from the one the editor opened with.
+            Action<int, int> changed = (column, row) => CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(row, Columns.ByGridColumn(grid.Columns[column]), grid[column, row].Value));
+            grid.CellBeginEdit += (s, e) => _editValue = grid[e.ColumnIndex, e.RowIndex].Value;
             grid.CellValueChanged += (s, e) =>
             {
                 if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
                 _editedRow = e.RowIndex;
-                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, Columns.ByGridColumn(grid.Columns[e.ColumnIndex]), grid[e.ColumnIndex, e.RowIndex].Value));
+                if (grid.EditingControl == null) changed(e.ColumnIndex, e.RowIndex);
+            };
+            grid.CellEndEdit += (s, e) =>
+            {
+                DataGridViewCell cell = grid[e.ColumnIndex, e.RowIndex];
+                if (cell.EditType != null && !Equals(_editValue, cell.Value)) changed(e.ColumnIndex, e.RowIndex);
             };
             grid.RowValidated += (s, e) =>
             {
@@ -415,6 +425,7 @@ namespace DevExpress.XtraGrid.Columns
             c.Width = Math.Max(Width, 20);
             c.Visible = Visible;
             if (View != null && VisibleIndex >= 0 && VisibleIndex < c.DataGridView.Columns.Count) c.DisplayIndex = VisibleIndex;
+            if (_columnEdit is RepositoryItemImageComboBox && c is DataGridViewTextBoxColumn && !(c.CellTemplate is ImageComboBoxCell)) c.CellTemplate = new ImageComboBoxCell();
             RepositoryItemTextEdit text = _columnEdit as RepositoryItemTextEdit;
             c.DefaultCellStyle.Format = text != null && text.Mask.UseMaskAsDisplayFormat && text.Mask.EditMask.Length > 0 ? text.Mask.EditMask : DisplayFormat.FormatString ?? "";
             HorzAlignment a = AppearanceCell.TextOptions.HAlignment;

@@ -1,8 +1,10 @@
 // Stand-in for the DevExpress.XtraGrid members the ordering screens (007) call beyond the shared grid stand-in: row
 // cell clicks, the rows in view (GetViewInfo, the bottom new-item row last), showing the cell editor and its hidden /
-// changing events, Enter moving to the next column, the view's KeyDown, first-row changes, row height, moving last.
+// changing events, Enter moving to the next column, the view's KeyDown, first-row changes, row height, moving last, and
+// image combo box cells whose editor commits the item of the description it shows.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -27,6 +29,17 @@ namespace DevExpress.XtraGrid.Columns
     public partial class GridColumn
     {
         public ShowButtonModeEnum ShowButtonMode { get; set; }
+    }
+
+    /// <summary>A cell of an image combo box column: its editor shows the item's description, and commits the item's value.</summary>
+    class ImageComboBoxCell : DataGridViewTextBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            GridColumn column = ((DataGridView as GridControl)?.MainView as Views.Grid.GridView)?.Columns.ByGridColumn(OwningColumn);
+            var item = (column?.ColumnEdit as RepositoryItemImageComboBox)?.Items.FirstOrDefault(i => i.Description == Convert.ToString(formattedValue));
+            return item != null ? Convert.ChangeType(item.Value, ValueType) : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
     }
 }
 

@@ -40,7 +40,7 @@ namespace YS.Core.WinForm.UI.DevExpress17
             bool showGroupPanel, bool showAutoFilterRow, bool showFooter = false)
         {
             if (!string.IsNullOrEmpty(name)) gridView.Name = name;
-            gridView.OptionsBehavior.ReadOnly = readOnly;
+            gridView.OptionsBehavior.Editable = !readOnly;
             gridView.OptionsView.ColumnAutoWidth = columnAutoWidth;
             gridView.OptionsSelection.MultiSelect = multiSelect;
             gridView.OptionsSelection.MultiSelectMode = multiSelectMode;
