@@ -26,7 +26,13 @@ namespace YS.Core.WinForm.UI.DevExpress17.BaseControl
         public SimpleButton CommandButton { get; set; }
         public bool UseEnterFocus { get; set; }
         public bool UseReadOnly { get { return Properties.ReadOnly; } set { Properties.ReadOnly = value; TabStop = !value; } }
-        protected override bool ProcessDialogKey(Keys keyData) { return XKeys.Process(this, keyData, CommandButton, CancelButton, UseEnterFocus) || base.ProcessDialogKey(keyData); }
+        /// <summary>Enter with UseEnterFocus raises KeyDown first; the focus moves on only when no handler handled it.</summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            KeyEventArgs e = new KeyEventArgs(keyData);
+            if (keyData == Keys.Enter && UseEnterFocus) OnKeyDown(e);
+            return e.Handled || XKeys.Process(this, keyData, CommandButton, CancelButton, UseEnterFocus) || base.ProcessDialogKey(keyData);
+        }
     }
 
     public class XMemo : MemoEdit
