@@ -482,7 +482,7 @@ INSERT INTO Menus (MenuCd, MenuNm, MenuManCd, MenuOd, MenuUseYn, MenuIconNm, Men
     (21, '거래처별 주문장', 1, 3, 1, '', 'PrisaLix.UI.Jumun.OrderCust.frmOrderCust', 1,2,2,1,2,2,2,1,2,1,1,2,2, '', '', '', '', '', NOW(), 1, NOW(), 1),
     (15, '간편주문장', 1, 4, 1, '', 'PrisaLix.UI.Jumun.Simple.frmSimple', 2,2,2,2,2,2,2,1,1,1,1,1,1, '', '', '', '', '', NOW(), 1, NOW(), 1),
     (20, '전달사항 이력', 1, 5, 1, '', 'PrisaLix.UI.Jumun.Order.frmMessageHistory', 1,2,2,1,2,2,2,2,2,2,2,2,1, '', '', '', '', '', NOW(), 1, NOW(), 1),
-    (13, '주매입처', 1, 6, 1, '', 'PrisaLix.UI.Jumun.GoodsPry.frmGoodsPry', 1,2,2,1,2,2,2,1,1,1,1,1,1, '', '', '', '', '', NOW(), 1, NOW(), 1),
+    (13, '주매입처', 1, 6, 1, '', 'PrisaLix.UI.Jumun.GoodsPry.frmGoodsPry', 1,2,2,1,2,2,2,2,1,1,1,1,1, '', '', '', '', '', NOW(), 1, NOW(), 1),
     (14, '즐겨찾기관리', 1, 7, 1, '', 'PrisaLix.UI.Jumun.Favorite.frmFavorite', 1,2,2,1,2,2,2,1,1,1,1,1,1, '', '', '', '', '', NOW(), 1, NOW(), 1),
     (12, '상품관리', 1, 8, 1, '', 'PrisaLix.UI.Jumun.Goods.frmGoods', 1,2,2,1,2,2,2,1,1,1,1,1,1, '', '', '', '', '', NOW(), 1, NOW(), 1),
     (16, '주문서 약국목록', 1, 9, 1, '', 'PrisaLix.UI.Jumun.Pharmacy.frmPharmacy', 1,2,2,1,2,2,2,1,1,1,1,1,1, '', '', '', '', '', NOW(), 1, NOW(), 1),

@@ -5,7 +5,7 @@ using YS.Core.WinForm.UI.DevExpress17.BaseControl;
 
 namespace PrisaLix.UI.Controls {
     /// <summary>
-    /// The codes of the code group UseCodeGroupID names, from CodeBusiness.Search; (미정) and (전체) are -1.
+    /// The codes of the code group UseCodeGroupID names, from CodeBusiness.Search; (미정) is -1, (전체) 0.
     /// </summary>
     public class UseCodeGroupComboBox : XComboBox {
         private int _nUseCodeGroupID;
@@ -30,7 +30,7 @@ namespace PrisaLix.UI.Controls {
         public override void FillList() {
             base.FillList();
             if (_bUseNoSelected) AddValue(-1, "(미정)");
-            if (_bUseAllSelected) AddValue(-1, "(전체)");
+            if (_bUseAllSelected) AddValue(0, "(전체)");
             CodeBusiness pCodeBusiness = new CodeBusiness();
             foreach (DataRow pDataRow in pCodeBusiness.Search(_nUseCodeGroupID).Rows) {
                 CodeEntity pCodeEntity = pCodeBusiness.GetEntity(pDataRow);
