@@ -1515,6 +1515,7 @@ namespace PrisaLix.UI.Jumun.Simple
             {
                 pListDataRow[i] = pNewDataRow[i];
             }
+            ShowMasterInputControl(new SimpleMasterBusiness().GetEntity(pNewDataRow));
             #endregion
 
             #region Send Messagz
