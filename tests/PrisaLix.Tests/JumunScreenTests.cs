@@ -50,11 +50,26 @@ namespace PrisaLix.Tests
         /// <summary>The rows of the table the grid shows (Mono's grid may keep a stale new-row line).</summary>
         static int Rows(DataGridView g) { return Ui.Get(g, () => g.DataSource is DataTable ? ((DataTable)g.DataSource).DefaultView.Count : g.DataSource is DataView ? ((DataView)g.DataSource).Count : 0); }
         static void WaitRows(DataGridView g, Func<int, bool> ok) { Ui.Wait(() => ok(Rows(g)) ? g : null); }
-        /// <summary>Types a value into a cell as the user does (the grid raises CellValueChanged); a lookup it opens stays open.</summary>
-        static void SetCell(DataGridView g, int row, string column, object value) { Ui.Do(g, () => { g.EndEdit(); g.CurrentCell = g[column, row]; g[column, row].Value = value; }); }
+        /// <summary>Types a value into a cell as the user does: in the grid's editor on the cell (opened unless open), then Enter
+        /// ends the edit (a lookup it opens stays open).</summary>
+        static void Edit(DataGridView g, int row, string column, string text)
+        {
+            Assert.True(Ui.Get(g, () => { g.CurrentCell = g[column, row]; return g.IsCurrentCellInEditMode || g.BeginEdit(true); }), column + " cannot be edited");
+            Control editor = Ui.Get(g, () => g.EditingControl);
+            Ui.Do(editor, () => editor.Text = text);
+            Stroke(editor, Keys.Enter);
+        }
         static void Focus(DataGridView g, int row) { Ui.Get(g, () => { g.CurrentCell = g[g.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row]; return 0; }); }
         /// <summary>Picks the first row of the open lookup popup.</summary>
-        static void Pick(string popup) { Form p = Ui.Form(popup); WaitRows(Grid(p, "_gcList"), n => n > 0); Ui.Click(p, "_sbSelect"); Ui.Wait(() => Application.OpenForms.Cast<Form>().Contains(p) ? null : p); }
+        static void Pick(string popup)
+        {
+            Form p = Ui.Form(popup);
+            WaitRows(Grid(p, "_gcList"), n => n > 0);
+            Button select = Ui.Find<Button>(p, "_sbSelect");
+            Assert.True(Ui.Get(select, () => select.Parent.ClientRectangle.Contains(select.Bounds)), popup + ": 선택 is off the window");
+            Ui.Click(p, "_sbSelect");
+            Ui.Wait(() => Application.OpenForms.Cast<Form>().Contains(p) ? null : p);
+        }
 
         /// <summary>Runs the screen's search and waits until it has ended (the toolbar follows the screen's mode again).</summary>
         static void Search(Form shell, DataGridView g, Func<int, bool> ok)
@@ -73,11 +88,15 @@ namespace PrisaLix.Tests
         }
 
         static void WaitDb(Func<bool> ok) { Ui.Wait(() => ok() ? "" : null); }
-        /// <summary>A key pressed in an editor (its KeyDown handlers run).</summary>
-        static void Key(Form f, string name, Keys key)
+        /// <summary>A key pressed in the control as the message loop hands it on: the control's command and dialog key handling
+        /// first, then its window (KeyDown).</summary>
+        static void Stroke(Control c, Keys key)
         {
-            Control c = Ui.Find<Control>(f, name);
-            Ui.Do(c, () => typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { new KeyEventArgs(key) }));
+            Ui.Do(c, () =>
+            {
+                Message m = Message.Create(c.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+                if (c.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed) c.WindowTarget.OnMessage(ref m);
+            });
         }
 
         [Fact]
@@ -162,27 +181,38 @@ namespace PrisaLix.Tests
             }
         }
 
+        /// <summary>Picks a supplier for the box through the lookup its Enter opens.</summary>
+        static void Supplier(Form f, string box, string search)
+        {
+            Ui.Type(f, box, search);
+            Stroke(Ui.Find<Control>(f, box), Keys.Enter);
+            Pick("frmCustomer");
+        }
+
         [Fact]
-        public void MainSuppliersPickSaveAndDelete()
+        public void MainSuppliersAssignChangeAndRemoveFromTheAllGoodsList()
         {
             string biz, id = Member(out biz);
             GoodsPryBusiness pry = new GoodsPryBusiness();
-            pry.InsertUpdate(new PrisaLix.Entity.Jumun.GoodsPryEntity { BizNo = biz, GoodsCd = "1000001" });
             using (new Ui())
             {
                 Form shell, f = Open(id, "pw1234", 13, "frmGoodsPry", out shell);
+                ComboBox kind = Ui.Get(f, () => Ui.Find<Control>(f, "_utcbSearchClsSn").Controls.OfType<ComboBox>().Single());
+                Ui.Do(kind, () => kind.SelectedIndex = kind.FindStringExact("(전체)"));
                 Ui.Type(f, "_xttSearchText", "1000001");
                 Search(shell, Grid(f, "_gccList"), n => n == 1);
+                ToolStrip tools = Ui.Find<ToolStrip>(shell, "_tsButton");
+                Assert.False(Ui.Get(tools, () => tools.Items["_tsbInsert"].Enabled), "신규 stores nothing here");
                 Tool(shell, "Update");
-                Ui.Type(f, "_xttInCtrNm", "약품");
-                Key(f, "_xttInCtrNm", Keys.Enter);
-                Pick("frmCustomer");
-                Ui.Type(f, "_xttRctCtrNm", "약품");
-                Key(f, "_xttRctCtrNm", Keys.Enter);
-                Pick("frmCustomer");
+                Supplier(f, "_xttInCtrNm", "백제");
+                Supplier(f, "_xttRctCtrNm", "지오영");
                 Tool(shell, "Save");
-                WaitDb(() => (int)pry.Search(biz, "1000001").Rows[0]["InCtrCd"] > 0);
-                Assert.True((int)pry.Search(biz, "1000001").Rows[0]["RctCtrCd"] > 0);
+                WaitDb(() => pry.Search(biz, "1000001").Rows.Count == 1 && (int)pry.Search(biz, "1000001").Rows[0]["InCtrCd"] == 2);
+                Assert.Equal(1, (int)pry.Search(biz, "1000001").Rows[0]["RctCtrCd"]);
+                Tool(shell, "Update");
+                Supplier(f, "_xttInCtrNm", "동원");
+                Tool(shell, "Save");
+                WaitDb(() => (int)pry.Search(biz, "1000001").Rows[0]["InCtrCd"] == 4);
                 Tool(shell, "Delete");
                 Assert.Equal("자료를 삭제하시겠습니까?", Ui.Answer(DialogResult.Yes));
                 WaitDb(() => pry.Search(biz, "1000001").Rows.Count == 0);
@@ -196,7 +226,7 @@ namespace PrisaLix.Tests
         [Theory]
         [InlineData(18, "frmOrderGoods")]
         [InlineData(21, "frmOrderCust")]
-        public void OrderSheetsAddEditRemoveHistoryClearAndTransmit(int menu, string name)
+        public void OrderSheetsTwoGoodsWithQuantitiesRemoveTransmitHistoryAndClear(int menu, string name)
         {
             string biz, id = Member(out biz);
             Func<DataTable> lines = () => menu == 21 ? new OrderCustBusiness().Search(biz) : new OrderGoodsBusiness().Search(biz);
@@ -206,30 +236,36 @@ namespace PrisaLix.Tests
                 Form shell, f = Open(id, "pw1234", menu, name, out shell);
                 DataGridView g = Grid(f, "_gccList"), history = Grid(f, "_gccList2");
                 WaitRows(g, n => n == 1);
-                SetCell(g, 0, "PdtNm", "타이레놀"); Pick("frmProducts");
-                SetCell(g, 0, "CtrNm", "지오영"); Pick("frmCustomer");
+                Edit(g, 0, "PdtNm", "타이레놀"); Pick("frmProducts");
+                Edit(g, 0, "CtrNm", "지오영"); Pick("frmCustomer");
                 WaitDb(() => lines().Rows.Count == 1 && lines().Rows[0]["GoodsCd"].ToString() == "1000001");
                 Ui.Click(f, "_sbcListAdd");
                 WaitRows(g, n => n == 2);
-                SetCell(g, 1, "PdtNm", "게보린"); Pick("frmProducts");
-                SetCell(g, 1, "CtrNm", "백제"); Pick("frmCustomer");
-                WaitDb(() => lines().Rows.Count == 2);
-                SetCell(g, 1, "OrdCnt", 3);
-                WaitDb(() => lines().Select("GoodsCd = '1000002' AND OrdCnt = 3").Length == 1);
-                Focus(g, 1);
+                Edit(g, 1, "PdtNm", "게보린"); Pick("frmProducts");
+                Edit(g, 1, "CtrNm", "백제"); Pick("frmCustomer");
+                Edit(g, 1, "OrdCnt", "3");
+                WaitDb(() => lines().Select("GoodsCd = '1000002' AND CtrCd = 2 AND OrdCnt = 3").Length == 1);
+                Ui.Click(f, "_sbcListAdd");
+                WaitRows(g, n => n == 3);
+                Edit(g, 2, "PdtNm", "판콜"); Pick("frmProducts");
+                WaitDb(() => lines().Rows.Count == 3);
+                Focus(g, 2);
                 Ui.Click(f, "_sbcListRemove");
-                WaitDb(() => lines().Rows.Count == 1);
+                WaitDb(() => lines().Rows.Count == 2);
                 Tool(shell, "Save");
                 Assert.Equal("전송 완료\r\n\r\n주문서를 확인하시겠습니까?", Ui.Answer(DialogResult.Yes));
                 Ui.Form("frmOrder");
                 DataTable orders = new OrderMasterBusiness().Search(biz, Today(-1), Today(1));
-                Assert.Equal(1, orders.Rows.Count);
-                Assert.Equal(1, (int)orders.Rows[0]["CTR_CODE"]);
+                Assert.Equal(new[] { 1, 2 }, orders.Rows.Cast<DataRow>().Select(r => (int)r["CTR_CODE"]).OrderBy(c => c));
+                DataRow line = new OrderDetailBusiness().Search((int)orders.Select("CTR_CODE = 2")[0]["OD_CODE"]).Rows[0];
+                Assert.Equal("1000002", line["OP_GCODE"].ToString());
+                Assert.Equal(3, Convert.ToInt32(line["OP_CNT"]));
                 Assert.Contains("01055500101", SmsText());
+                Assert.Contains("01055500102", SmsText());
                 Assert.Equal(0, lines().Rows.Count);
                 Ui.Do(f, f.Activate);
                 WaitRows(g, n => n == 1);
-                SetCell(g, 0, "PdtNm", "타이레놀"); Pick("frmProducts");
+                Edit(g, 0, "PdtNm", "타이레놀"); Pick("frmProducts");
                 WaitRows(history, n => n == 1);
                 Tool(shell, "Delete");
                 Assert.Equal("자료를 전체 초기화 하시겠습니까?", Ui.Answer(DialogResult.Yes));
@@ -248,12 +284,12 @@ namespace PrisaLix.Tests
                 Search(shell, Grid(f, "_gccMasterList"), n => n == 0);
                 Tool(shell, "Insert");
                 Ui.Type(f, "_xtt검색어", "동원");
-                Key(f, "_xtt검색어", Keys.Enter);
+                Stroke(Ui.Find<Control>(f, "_xtt검색어"), Keys.Enter);
                 Pick("frmCustomer");
                 Press(f, "_sbcDetailListAdd");
                 DataGridView detail = Grid(f, "_gccDetailList");
                 WaitRows(detail, n => n == 1);
-                SetCell(detail, 0, "OP_NAME", "게보린"); Pick("frmProducts");
+                Edit(detail, 0, "OP_NAME", "게보린"); Pick("frmProducts");
                 Tool(shell, "Save");
                 WaitDb(() => new OrderMasterBusiness().Search(biz, Today(-1), Today(1)).Rows.Count == 1);
                 DataRow order = new OrderMasterBusiness().Search(biz, Today(-1), Today(1)).Rows[0];
@@ -327,10 +363,11 @@ namespace PrisaLix.Tests
         }
 
         [Fact]
-        public void SimpleOrderSheetNewWithLookupsSaveTransmitAndDelete()
+        public void SimpleOrderSheetTwoLinesThroughTheLookupsSaveTransmitAskAgainAndDelete()
         {
             string biz, id = Member(out biz);
             Func<DataTable> sheets = () => new SimpleMasterBusiness().Search(biz, Today(-1), Today(1));
+            Func<DataTable> orders = () => new OrderMasterBusiness().Search(biz, Today(-1), Today(1));
             File.Delete(Outbox);
             using (new Ui())
             {
@@ -339,16 +376,25 @@ namespace PrisaLix.Tests
                 Tool(shell, "Insert");
                 DataGridView detail = Grid(f, "_gccDetailList");
                 WaitRows(detail, n => n == 1);
-                SetCell(detail, 0, "PdtNm", "판콜"); Pick("frmProducts");
-                SetCell(detail, 0, "CtrNm", "복산"); Pick("frmCustomer");
+                Edit(detail, 0, "PdtNm", "판콜"); Pick("frmProducts");
+                Edit(detail, 0, "CtrNm", "복산"); Pick("frmCustomer");
+                Ui.Click(f, "_sbcDetailListAdd");
+                WaitRows(detail, n => n == 2);
+                Edit(detail, 1, "PdtNm", "게보린"); Pick("frmProducts");
+                Edit(detail, 1, "CtrNm", "복산"); Pick("frmCustomer");
                 Tool(shell, "Save");
                 WaitDb(() => sheets().Rows.Count == 1);
                 Press(f, "_sbcTransmission");
                 Assert.Equal("전송 완료\r\n\r\n주문서를 확인하시겠습니까?", Ui.Answer(DialogResult.Yes));
                 Ui.Form("frmOrder");
-                Assert.Equal(3, (int)new OrderMasterBusiness().Search(biz, Today(-1), Today(1)).Rows[0]["CTR_CODE"]);
+                DataRow order = orders().Rows.Cast<DataRow>().Single();
+                Assert.Equal(3, (int)order["CTR_CODE"]);
+                Assert.Equal(new[] { "1000002", "1000003" }, new OrderDetailBusiness().Search((int)order["OD_CODE"]).Rows.Cast<DataRow>().Select(r => r["OP_GCODE"].ToString()).OrderBy(c => c));
                 Assert.Contains("01055500103", SmsText());
                 Ui.Do(f, f.Activate);
+                Press(f, "_sbcTransmission");
+                Assert.Equal("이미 주문서 확정을 완료한 데이터 입니다\r\n\r\n다시 전송하시겠습니까?", Ui.Answer(DialogResult.No));
+                Assert.Equal(1, orders().Rows.Count);
                 Tool(shell, "Delete");
                 Assert.Equal("자료를 삭제하시겠습니까?", Ui.Answer(DialogResult.Yes));
                 WaitDb(() => sheets().Rows.Count == 0);
