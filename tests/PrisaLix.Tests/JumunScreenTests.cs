@@ -60,7 +60,7 @@ namespace PrisaLix.Tests
             Stroke(editor, Keys.Enter);
         }
         static void Focus(DataGridView g, int row) { Ui.Get(g, () => { g.CurrentCell = g[g.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row]; return 0; }); }
-        /// <summary>Picks the first row of the open lookup popup.</summary>
+        /// <summary>Picks the first row of the open lookup popup with its 선택 button, which shows on the window.</summary>
         static void Pick(string popup)
         {
             Form p = Ui.Form(popup);
