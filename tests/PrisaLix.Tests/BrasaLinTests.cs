@@ -204,6 +204,7 @@ namespace PrisaLix.Tests
             Form form = Start();
             CheckBox skip = Ui.Find<CheckBox>(form, "_cecPopup");
             Ui.Get(skip, () => skip.Checked = true);
+            System.Threading.Thread.Sleep(1100); // the order is received a second after the message was written
             WholesalerReceives(received);
             // The 30 s timer polls: with the tick only the salesman's message pops up, without it the newer received order.
             CustomUIControls.TaskbarNotifier popup = Ui.Wait(() => Application.OpenForms.OfType<CustomUIControls.TaskbarNotifier>().FirstOrDefault(p => Ui.Get(p, () => p.Visible)), 40);
