@@ -57,7 +57,7 @@ namespace PrisaLix.Tests
             Assert.True(Ui.Get(g, () => { g.CurrentCell = g[column, row]; return g.IsCurrentCellInEditMode || g.BeginEdit(true); }), column + " cannot be edited");
             Control editor = Ui.Get(g, () => g.EditingControl);
             Ui.Do(editor, () => editor.Text = text);
-            Stroke(editor, Keys.Enter);
+            Ui.Key(editor, Keys.Enter);
         }
         static void Focus(DataGridView g, int row) { Ui.Get(g, () => { g.CurrentCell = g[g.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row]; return 0; }); }
         /// <summary>Picks the first row of the open lookup popup with its 선택 button, which shows on the window.</summary>
@@ -88,17 +88,6 @@ namespace PrisaLix.Tests
         }
 
         static void WaitDb(Func<bool> ok) { Ui.Wait(() => ok() ? "" : null); }
-        /// <summary>A key pressed in the control as the message loop hands it on: the control's command and dialog key handling
-        /// first, then its window (KeyDown).</summary>
-        static void Stroke(Control c, Keys key)
-        {
-            Ui.Do(c, () =>
-            {
-                Message m = Message.Create(c.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
-                if (c.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed) c.WindowTarget.OnMessage(ref m);
-            });
-        }
-
         [Fact]
         public void GoodsSearchInsertWithImageUpdateDeleteAsAdmin()
         {
@@ -185,7 +174,7 @@ namespace PrisaLix.Tests
         static void Supplier(Form f, string box, string search)
         {
             Ui.Type(f, box, search);
-            Stroke(Ui.Find<Control>(f, box), Keys.Enter);
+            Ui.Key(Ui.Find<Control>(f, box), Keys.Enter);
             Pick("frmCustomer");
         }
 
@@ -284,7 +273,7 @@ namespace PrisaLix.Tests
                 Search(shell, Grid(f, "_gccMasterList"), n => n == 0);
                 Tool(shell, "Insert");
                 Ui.Type(f, "_xtt검색어", "동원");
-                Stroke(Ui.Find<Control>(f, "_xtt검색어"), Keys.Enter);
+                Ui.Key(Ui.Find<Control>(f, "_xtt검색어"), Keys.Enter);
                 Pick("frmCustomer");
                 Press(f, "_sbcDetailListAdd");
                 DataGridView detail = Grid(f, "_gccDetailList");

@@ -171,7 +171,8 @@ namespace PrisaLix.Tests
                 Tool(shell, "Save");
                 Ui.Wait(() => new RoleBusiness().List(name + "수정").Rows.Count == 1 ? "" : null);
                 Tool(shell, "Delete");
-                Ui.Enter(Ui.Form("MessageBox"));
+                Form box = Ui.Form("MessageBox");
+                Ui.Key(Ui.Get(box, () => box.ActiveControl), Keys.Enter);
                 Ui.Wait(() => new RoleBusiness().List(name).Rows.Count == 0 ? "" : null);
             });
         }

@@ -80,10 +80,15 @@ namespace PrisaLix.Tests
             return text;
         }
 
-        /// <summary>Presses Enter on the form's focused control, as the message loop hands it the key.</summary>
-        public static void Enter(Form f)
+        /// <summary>A key pressed in the control as the message loop hands it on: the control's command and dialog key handling
+        /// first, then its window (KeyDown).</summary>
+        public static void Key(Control c, Keys key)
         {
-            Do(f, () => { Message key = Message.Create(f.ActiveControl.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero); f.ActiveControl.PreProcessMessage(ref key); });
+            Do(c, () =>
+            {
+                Message m = Message.Create(c.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+                if (c.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed) c.WindowTarget.OnMessage(ref m);
+            });
         }
 
         /// <summary>Logs in with the login form's boxes and returns the shell.</summary>
