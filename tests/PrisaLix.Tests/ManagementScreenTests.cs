@@ -172,6 +172,7 @@ namespace PrisaLix.Tests
                 Ui.Wait(() => new RoleBusiness().List(name + "수정").Rows.Count == 1 ? "" : null);
                 Tool(shell, "Delete");
                 Form box = Ui.Form("MessageBox");
+                Assert.True(Ui.ShowsWhole(box));
                 Ui.Key(Ui.Get(box, () => box.ActiveControl), Keys.Enter);
                 Ui.Wait(() => new RoleBusiness().List(name).Rows.Count == 0 ? "" : null);
             });

@@ -42,10 +42,7 @@ namespace PrisaLix.Tests
                 Ui.Type(login, "_xtAccount", "admin");
                 Ui.Type(login, "_xtPassword", "wrong");
                 Ui.Click(login, "_sbOK");
-                Form box = Ui.Form("MessageBox");
-                Label message = Ui.Find<Label>(box, "Message");
-                Assert.True(Ui.Get(box, () => TextRenderer.MeasureText(message.Text, message.Font).Width <= message.Width && box.Controls.Cast<Control>()
-                    .SelectMany(p => p.Controls.OfType<Button>().Select(b => new Rectangle(p.Left + b.Left, p.Top + b.Top, b.Width, b.Height))).All(box.ClientRectangle.Contains)));
+                Assert.True(Ui.ShowsWhole(Ui.Form("MessageBox")));
                 Assert.Equal("입력한 패스워드가 일치하지 않습니다.", Ui.Answer());
                 Form shell = Ui.LogIn("admin", "admin1234");
                 Assert.Equal("PrisaLix", Ui.Get(shell, () => shell.Text));

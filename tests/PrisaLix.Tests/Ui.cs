@@ -1,5 +1,6 @@
 extern alias app;
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -78,6 +79,19 @@ namespace PrisaLix.Tests
             Do(b, b.PerformClick);
             Wait(() => box.IsDisposed ? box : null);
             return text;
+        }
+
+        /// <summary>The message box shows its whole text above one row of buttons, all inside the box.</summary>
+        public static bool ShowsWhole(Form box)
+        {
+            Label message = Find<Label>(box, "Message");
+            return Get(box, () =>
+            {
+                Size text = TextRenderer.MeasureText(message.Text, message.Font);
+                Rectangle[] buttons = box.Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<Button>().Select(b => new Rectangle(p.Left + b.Left, p.Top + b.Top, b.Width, b.Height))).ToArray();
+                return text.Width <= message.Width && text.Height <= message.Height - message.Padding.Vertical && buttons.All(box.ClientRectangle.Contains)
+                    && buttons.All(b => b.Top == buttons[0].Top && b.Top >= message.Bottom);
+            });
         }
 
         /// <summary>A key pressed in the control as the message loop hands it on: the control's command and dialog key handling

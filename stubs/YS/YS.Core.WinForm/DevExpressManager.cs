@@ -20,7 +20,7 @@ namespace YS.Core.WinForm.UI.DevExpress17
                 using (Form box = new Form { Name = "MessageBox", Text = icon == MessageBoxIcon.Error ? "오류" : icon == MessageBoxIcon.Question ? "확인" : "알림", FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false,
                     MaximizeBox = false, ShowInTaskbar = false, StartPosition = FormStartPosition.CenterScreen, Padding = new Padding(12) })
                 {
-                    FlowLayoutPanel buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true, FlowDirection = FlowDirection.RightToLeft };
+                    FlowLayoutPanel buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true, FlowDirection = FlowDirection.RightToLeft, WrapContents = false };
                     foreach (DialogResult result in buttons == MessageBoxButtons.YesNo ? new[] { DialogResult.No, DialogResult.Yes } : new[] { DialogResult.OK })
                         buttonPanel.Controls.Add(new Button { Text = result == DialogResult.No ? "아니오" : result == DialogResult.Yes ? "예" : "확인", DialogResult = result });
                     box.Controls.Add(new Label { Name = "Message", Text = text, Dock = DockStyle.Fill, Padding = new Padding(0, 0, 0, 12) });
