@@ -39,8 +39,8 @@ namespace DevExpress.XtraEditors
             else BackColor = SystemColors.Window;
         }
 
-        protected override void OnEnter(EventArgs e) { base.OnEnter(e); ApplyColors(); }
-        protected override void OnLeave(EventArgs e) { base.OnLeave(e); ApplyColors(); }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); ApplyColors(); }
+        protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); ApplyColors(); }
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); ApplyColors(); }
     }
 
