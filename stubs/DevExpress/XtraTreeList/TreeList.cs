@@ -1,8 +1,9 @@
 // Stand-in for DevExpress.XtraTreeList (no registry serves it): TreeList is a DataGridView showing the rows of its DataTable
 // as a tree built from KeyFieldName/ParentFieldName (a row whose parent is not in the table is a root), children indented
-// under their parent in table order. A leading check box column (OptionsView.ShowCheckBoxes) holds each node's CheckState;
-// with OptionsBehavior.AllowRecursiveNodeChecking a click checks the children and updates the parents. Edits write to the
-// node's DataRow, and the tree is rebuilt when the table's rows change (a new data source starts with no node checked).
+// under their parent in table order; the columns share the tree's width in proportion to their widths. A leading check box
+// column (OptionsView.ShowCheckBoxes) holds each node's CheckState; with OptionsBehavior.AllowRecursiveNodeChecking a click
+// checks the children and updates the parents. Edits write to the node's DataRow, and the tree is rebuilt when the table's
+// rows change (a new data source starts with no node checked).
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -258,7 +259,7 @@ namespace DevExpress.XtraTreeList
             foreach (TreeListColumn c in Columns.Where(c => c.Visible))
             {
                 DataGridViewColumn g = c.UnboundType == UnboundColumnType.Boolean ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
-                g.Name = c.FieldName; g.HeaderText = c.Caption; g.Width = Math.Max(20, c.Width);
+                g.Name = c.FieldName; g.HeaderText = c.Caption; g.Width = Math.Max(20, c.Width); g.FillWeight = g.Width; g.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 g.ReadOnly = !OptionsBehavior.Editable || !c.OptionsColumn.AllowEdit;
                 g.SortMode = DataGridViewColumnSortMode.NotSortable;
                 g.DefaultCellStyle.Format = c.Format.FormatString ?? "";
