@@ -201,13 +201,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 DataGridViewCell cell = grid[e.ColumnIndex, e.RowIndex];
                 if (cell.EditType != null && !Equals(_editValue, cell.Value)) changed(e.ColumnIndex, e.RowIndex);
             };
-            grid.RowValidated += (s, e) =>
-            {
-                if (_editedRow != e.RowIndex) return;
-                _editedRow = -1;
-                ((DataRowView)(e.RowIndex < RowCount ? DataView[e.RowIndex] : null))?.EndEdit();
-                RowUpdated?.Invoke(this, new RowObjectEventArgs(e.RowIndex, GetDataRow(e.RowIndex)));
-            };
+            grid.RowValidated += (s, e) => PostRow(e.RowIndex);
             grid.CellFormatting += OnCellFormatting;
             grid.DataError += (s, e) => { e.ThrowException = false; };
             ApplyOptions();
@@ -238,12 +232,22 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!args.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = args.Appearance.ForeColor;
         }
 
+        /// <summary>RowUpdated for an edited row the focus leaves (mono's grid raises no RowValidated when its current cell is set).</summary>
+        void PostRow(int row)
+        {
+            if (_editedRow != row) return;
+            _editedRow = -1;
+            ((DataRowView)(row < RowCount ? DataView[row] : null))?.EndEdit();
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(row, GetDataRow(row)));
+        }
+
         void SetFocused(int handle)
         {
             if (handle >= RowCount) handle = RowCount - 1;
             int prev = _focused;
             _focused = handle;
             SyncCurrentCell();
+            if (prev != handle && prev >= 0) PostRow(prev);
             if (prev != handle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
         }
 
@@ -350,7 +354,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void RefreshData() { GridControl?.Refresh(); }
 
         /// <summary>Adds a row to the bound table: InitNewRow fills it (its handle is the one after the last row), then it is
-        /// added and focused.</summary>
+        /// added and focused, and RowUpdated tells that the table holds it.</summary>
         public void AddNewRow()
         {
             DataView v = DataView;
@@ -363,6 +367,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             for (int i = 0; i < v.Count; i++) if (v[i].Row == added) handle = i;
             SetFocused(handle);
             MakeRowVisible(handle);
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, added));
         }
 
         public void SaveLayoutToXml(string path)
