@@ -2,6 +2,7 @@
 // GridView the view over it. A row handle is the row's position in the bound list (the DataView the grid shows, in its
 // sort and filter order); data members read the list, so they work while the grid is hidden. Layout files keep each
 // column's order, width and visibility. New rows come from AddNewRow (the DataGridView's own new-row line stays off).
+// As in the XtraGrid, a click on an editable cell opens its editor, and so does F2 on the focused cell.
 using System;
 using System.Collections;
 using System.Collections.ObjectModel;
@@ -42,6 +43,33 @@ namespace DevExpress.XtraGrid
         {
             try { base.OnBindingContextChanged(e); }
             catch (ArgumentOutOfRangeException) { }
+        }
+
+        /// <summary>Mono leaves the grid without the keyboard while its form still counts it as the active control: a click
+        /// gives it the keyboard, so F2 and typing reach the focused cell.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (!ContainsFocus) Focus();
+            base.OnMouseDown(e);
+        }
+
+        /// <summary>Escape closes the editor and leaves the keyboard with the grid (Mono's drops it with the editor).</summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            bool handled = base.ProcessDataGridViewKey(e);
+            if (handled && e.KeyCode == Keys.Escape && !ContainsFocus) Focus();
+            return handled;
+        }
+
+        /// <summary>After the view's RowCellClick, a click opens the clicked cell's editor (the DataGridView's opens on a
+        /// double-click only); read-only cells stay closed, check cells toggle on their own.</summary>
+        protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            base.OnCellMouseClick(e);
+            DataGridViewCell cell = CurrentCell;
+            if (e.Button == MouseButtons.Left && cell != null && cell.RowIndex == e.RowIndex && cell.ColumnIndex == e.ColumnIndex
+                && !(cell is DataGridViewCheckBoxCell) && !IsCurrentCellInEditMode)
+                BeginEdit(true);
         }
 
         public BaseView MainView { get { return _mainView; } set { _mainView = value; if (value != null) value.GridControl = this; } }

@@ -1,7 +1,7 @@
 // Stand-in for the DevExpress.XtraGrid members the ordering screens (007) call beyond the shared grid stand-in: row
 // cell clicks, the rows in view (GetViewInfo, the bottom new-item row last), showing the cell editor and its hidden /
 // changing events, Enter moving to the next column, the view's KeyDown, first-row changes, row height, moving last, and
-// image combo box cells whose editor commits the item of the description it shows.
+// image combo box cells edited in a drop-down list of the items' descriptions that commits the picked item's value.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -31,14 +31,75 @@ namespace DevExpress.XtraGrid.Columns
         public ShowButtonModeEnum ShowButtonMode { get; set; }
     }
 
-    /// <summary>A cell of an image combo box column: its editor shows the item's description, and commits the item's value.</summary>
+    /// <summary>A cell of an image combo box column: it shows the item's description, its editor is a drop-down list of the
+    /// column's items' descriptions (a click on the cell drops it open, as the editor's button does), and it commits the
+    /// picked item's value.</summary>
     class ImageComboBoxCell : DataGridViewTextBoxCell
     {
+        RepositoryItemImageComboBox Combo { get { return (((DataGridView as GridControl)?.MainView as Views.Grid.GridView)?.Columns.ByGridColumn(OwningColumn)?.ColumnEdit as RepositoryItemImageComboBox); } }
+
+        public override Type EditType { get { return typeof(ImageComboBoxEditor); } }
+
+        /// <summary>Fills the drop-down (the text box cell's own would put a text box in its place).</summary>
+        public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            ImageComboBoxEditor editor = (ImageComboBoxEditor)DataGridView.EditingControl;
+            RepositoryItemImageComboBox combo = Combo;
+            editor.Items.Clear();
+            if (combo != null) foreach (var item in combo.Items) editor.Items.Add(item.Description);
+            editor.CloseUpKey = combo?.CloseUpKey?.Key ?? Keys.None;
+            editor.EditingControlFormattedValue = initialFormattedValue;
+        }
+
+        /// <summary>A click opens the editor with its list dropped open.</summary>
+        protected override void OnMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left && DataGridView.CurrentCell == this && (IsInEditMode || DataGridView.BeginEdit(true)))
+                ((ComboBox)DataGridView.EditingControl).DroppedDown = true;
+        }
+
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
         {
-            GridColumn column = ((DataGridView as GridControl)?.MainView as Views.Grid.GridView)?.Columns.ByGridColumn(OwningColumn);
-            var item = (column?.ColumnEdit as RepositoryItemImageComboBox)?.Items.FirstOrDefault(i => i.Description == Convert.ToString(formattedValue));
+            var item = Combo?.Items.FirstOrDefault(i => i.Description == Convert.ToString(formattedValue));
             return item != null ? Convert.ChangeType(item.Value, ValueType) : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
+    }
+
+    /// <summary>The drop-down list an image combo box cell edits in: its text is the picked description; CloseUpKey opens and
+    /// closes the list.</summary>
+    class ImageComboBoxEditor : ComboBox, IDataGridViewEditingControl
+    {
+        public ImageComboBoxEditor() { DropDownStyle = ComboBoxStyle.DropDownList; }
+        internal Keys CloseUpKey;
+        public DataGridView EditingControlDataGridView { get; set; }
+        public object EditingControlFormattedValue { get { return Text; } set { SelectedIndex = Items.IndexOf(Convert.ToString(value)); } }
+        public int EditingControlRowIndex { get; set; }
+        public bool EditingControlValueChanged { get; set; }
+        public Cursor EditingPanelCursor { get { return Cursors.Default; } }
+        public bool RepositionEditingControlOnValueChange { get { return false; } }
+        public void ApplyCellStyleToEditingControl(DataGridViewCellStyle style) { Font = style.Font; }
+        public object GetEditingControlFormattedValue(DataGridViewDataErrorContexts context) { return Text; }
+        public void PrepareEditingControlForEdit(bool selectAll) { }
+
+        /// <summary>The list keeps Up and Down (and Enter and Escape while open); the grid gets the others.</summary>
+        public bool EditingControlWantsInputKey(Keys keyData, bool dataGridViewWantsInputKey)
+        {
+            Keys key = keyData & Keys.KeyCode;
+            return key == Keys.Up || key == Keys.Down || DroppedDown && (key == Keys.Enter || key == Keys.Escape);
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            EditingControlValueChanged = true;
+            EditingControlDataGridView?.NotifyCurrentCellDirty(true);
+            OnTextChanged(EventArgs.Empty);   // Mono's list raises none when a pick changes its text
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyData == CloseUpKey) { DroppedDown = !DroppedDown; e.Handled = true; }
+            base.OnKeyDown(e);
         }
     }
 }
