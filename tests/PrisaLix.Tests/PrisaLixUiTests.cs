@@ -1,7 +1,5 @@
 using System;
-using System.Drawing;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using PrisaLix.Business.Management;
 using PrisaLix.Core;
