@@ -111,6 +111,10 @@ namespace PrisaLix.Tests
                 UseAreaDetailComboBox area = Ui.Find<UseAreaDetailComboBox>(join, "_utcbAreaDetail");
                 Ui.Do(group, () => { group.Value = 1; area.Value = 2; });
                 Ui.Type(join, "_xttPryNm", "가입약국");
+                Control pryNm = Ui.Find<Control>(join, "_xttPryNm"), bizNo = Ui.Find<Control>(join, "_xbcPryBizNo");
+                Ui.Do(pryNm, () => pryNm.Focus());
+                Ui.Key(pryNm, Keys.Tab);
+                Ui.Wait(() => Ui.Get(bizNo, () => bizNo.ContainsFocus) ? bizNo : null, 5);
                 Ui.Type(join, "_xbcPryBizNo", "333-44-55555");
                 Ui.Type(join, "_xtName", "이가입");
                 Ui.Type(join, "_xtAccount", "admin");

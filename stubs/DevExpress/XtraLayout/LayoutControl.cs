@@ -1,6 +1,6 @@
 // Stand-in for DevExpress.XtraLayout (no registry serves it): LayoutControl is a panel keeping the designer's locations,
-// drawing each item's caption beside its control (in nested groups too) and each group's title above its items; the controls
-// of HiddenItems are hidden (LayoutControl.BrasaLin.cs); the layout file holds each control's bounds.
+// drawing each item's caption beside its control (in nested groups too) and each group's title above its items, Tab going
+// through its controls by place; the controls of HiddenItems are hidden (LayoutControl.BrasaLin.cs); the layout file holds each control's bounds.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -32,7 +32,12 @@ namespace DevExpress.XtraLayout
         public LayoutItemCollection HiddenItems { get; } = new LayoutItemCollection();
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public void BeginInit() { }
-        public void EndInit() { }
+        /// <summary>Tab goes through the controls in the order they are shown: top to bottom, then left to right.</summary>
+        public void EndInit()
+        {
+            int index = 0;
+            foreach (Control c in Controls.Cast<Control>().OrderBy(c => c.Top).ThenBy(c => c.Left).ToArray()) c.TabIndex = index++;
+        }
 
         protected override void OnPaint(PaintEventArgs e)
         {
