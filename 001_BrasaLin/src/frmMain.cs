@@ -286,6 +286,8 @@ namespace BrasaLin
             // Must run before the order list is loaded, because it fills the business number and
             // name fields; it can end the application when neither source yields a number.
             SubBsConfigLoad();
+            if (this.IsDisposed)
+                return;
 
             if (ConfigManager.Simple == "1")
                 _cecSimple.Checked = true;
@@ -313,11 +315,13 @@ namespace BrasaLin
 
         #region Form_Main : FormClosing 이벤트 처리부
         /// <summary>
-        /// Closing the window only hides it to the tray and keeps the process alive; the real exit
-        /// is the tray menu's Close item.
+        /// Closing the window only hides it to the tray and keeps the process alive, except when
+        /// Windows shuts down or logs off; the real exit is the tray menu's Close item.
         /// </summary>
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason == CloseReason.WindowsShutDown)
+                return;
             notifyIcon.ShowBalloonTip(100);
             e.Cancel = true;
             this.Visible = false;
@@ -405,14 +409,15 @@ namespace BrasaLin
                 }
                 catch { bBsPaConnect = false; }
 
-                // Exit is requested here, but the method keeps running to the end. The calls that
-                // follow therefore still execute on a form that has been disposed.
+                // Exit is requested here and the method returns at once, so nothing further runs
+                // on the disposed form.
                 if (!bBsPaConnect)
                 {
                     DevExpressManager.ShowInformationMessage("밝은매장 데이터에 연결할수 없습니다.\r\n\r\n밝은매장이 정상적으로 설치되어있는지 확인하시기 바랍니다.");
                     notifyIcon.Visible = false;
                     this.Dispose();
                     Application.Exit();
+                    return;
                 }
             }
 

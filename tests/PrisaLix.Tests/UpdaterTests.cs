@@ -82,6 +82,10 @@ namespace PrisaLix.Tests
         {
             Edit("/bin/sync", "%AppPath%\\shell.sh");
             Script("shell.sh", "cp ReleaseNotes.txt shell-saw.txt");
+            // A shell whose target file needs no update does not run.
+            Install("Help/Popup.txt");
+            Edit("</Shells>", "<Shell TargetFile=\"Popup.txt\" Run=\"1\" Command=\"%AppPath%\\skipped.sh\" WindowType=\"0\" Wait=\"1\" WaitTime=\"10\" /></Shells>");
+            Script("skipped.sh", "touch skipped-ran.txt");
 
             using (UpdaterForm form = Open())
             {
@@ -90,6 +94,7 @@ namespace PrisaLix.Tests
             }
             foreach (string f in Files) Assert.Equal(Served(f), File.ReadAllBytes(Path.Combine(app, f)));
             Assert.Equal(Served(Files[0]), File.ReadAllBytes(Path.Combine(app, "shell-saw.txt")));
+            Assert.False(File.Exists(Path.Combine(app, "skipped-ran.txt")));
             Assert.False(Directory.Exists(Path.Combine(app, "UpdateApp")));
         }
 
