@@ -336,11 +336,11 @@ namespace PrisaLix
 					DBManager.PrimaryDBManagerType = DBManagerType.MsSql;
 					DBManager.PrimaryConnectionString = string.Format(
 						"Server={0};Database={1};UID={2};PWD={3}",
-						"test-db.example,40170", "DB_PrisaLix", "sa", "<db-password>");
+						"test-db.example,40170", "DB_PrisaLix", ConfigManager.DatabaseID, ConfigManager.DatabasePassword);
 					DBManager.SecondaryDBManagerType = DBManagerType.MsSql;
 					DBManager.SecondaryConnectionString = string.Format(
 						"Server={0};Database={1};UID={2};PWD={3}",
-						"test-db.example,40170", "SharedDb", "sa", "<db-password>");
+						"test-db.example,40170", "SharedDb", ConfigManager.DatabaseID2, ConfigManager.DatabasePassword2);
 					UserLookAndFeel.Default.SetSkinStyle("Office 2007 Green");
 					DevExpressManager.ShowInformationMessage("테스트 모드로 접속중입니다.");
 				}
@@ -462,7 +462,7 @@ namespace PrisaLix
 					DBManager.PrimaryDBManagerType = DBManagerType.MsSql;
 					DBManager.PrimaryConnectionString = string.Format(
 						"Server={0};Database={1};UID={2};PWD={3}",
-						"test-db.example,40170", "DB_PrisaLix", "sa", "<db-password>");
+						"test-db.example,40170", "DB_PrisaLix", ConfigManager.DatabaseID, ConfigManager.DatabasePassword);
 					UserLookAndFeel.Default.SetSkinStyle("Office 2007 Green");
 					DevExpressManager.ShowInformationMessage("테스트 모드로 접속중입니다.");
 				}
