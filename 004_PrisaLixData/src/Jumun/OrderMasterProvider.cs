@@ -134,14 +134,15 @@ namespace PrisaLix.Data.Jumun
                 arrParam[15].Value = pOrderMasterEntity.CTR_ETC;
                 arrParam[16].Value = pOrderMasterEntity.CTR_YN;
                 // SM_DATE, OD_REGDATE and OD_READREGDATE go out as DateTime. An entity loaded from
-                // NULL holds DateTime.MinValue, which SQL Server's datetime type rejects.
-                arrParam[17].Value = pOrderMasterEntity.SM_DATE;
+                // NULL holds DateTime.MinValue, which SQL Server's datetime type rejects, so it goes
+                // out as NULL.
+                arrParam[17].Value = pOrderMasterEntity.SM_DATE == DateTime.MinValue ? (object)DBNull.Value : pOrderMasterEntity.SM_DATE;
                 arrParam[18].Value = pOrderMasterEntity.OD_MEMO;
                 arrParam[19].Value = pOrderMasterEntity.OD_STATE;
                 arrParam[20].Value = pOrderMasterEntity.OD_RYN;
-                arrParam[21].Value = pOrderMasterEntity.OD_REGDATE;
+                arrParam[21].Value = pOrderMasterEntity.OD_REGDATE == DateTime.MinValue ? (object)DBNull.Value : pOrderMasterEntity.OD_REGDATE;
                 arrParam[22].Value = pOrderMasterEntity.OD_READRN;
-                arrParam[23].Value = pOrderMasterEntity.OD_READREGDATE;
+                arrParam[23].Value = pOrderMasterEntity.OD_READREGDATE == DateTime.MinValue ? (object)DBNull.Value : pOrderMasterEntity.OD_READREGDATE;
      
                 // Insert returns the rows the _I procedure selects.
                 return _pDBManager.GetDataTable(CommandType.StoredProcedure, string.Format("PR_{0}_I", TypeNameNonProvider), arrParam);
