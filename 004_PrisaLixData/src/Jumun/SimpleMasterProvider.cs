@@ -68,9 +68,9 @@ namespace PrisaLix.Data.Jumun
                 arrParam[0].Value = pSimpleMasterEntity.BizNo;
                 arrParam[1].Value = pSimpleMasterEntity.SimCd;
                 // SimDt is sent as DateTime. An entity read from a NULL date holds
-                // DateTime.MinValue, which lies below SQL Server's datetime range, so writing it
-                // back fails.
-                arrParam[2].Value = pSimpleMasterEntity.SimDt;
+                // DateTime.MinValue, which lies below SQL Server's datetime range, so it is
+                // written back as NULL.
+                arrParam[2].Value = pSimpleMasterEntity.SimDt == DateTime.MinValue ? (object)DBNull.Value : pSimpleMasterEntity.SimDt;
                 arrParam[3].Value = pSimpleMasterEntity.ConYn;
 
                 return _pDBManager.GetDataTable(CommandType.StoredProcedure, string.Format("PR_{0}_I", TypeNameNonProvider), arrParam);
@@ -100,7 +100,7 @@ namespace PrisaLix.Data.Jumun
                 };
                 arrParam[0].Value = pSimpleMasterEntity.BizNo;
                 arrParam[1].Value = pSimpleMasterEntity.SimCd;
-                arrParam[2].Value = pSimpleMasterEntity.SimDt;
+                arrParam[2].Value = pSimpleMasterEntity.SimDt == DateTime.MinValue ? (object)DBNull.Value : pSimpleMasterEntity.SimDt;
                 arrParam[3].Value = pSimpleMasterEntity.ConYn;
 
                 return _pDBManager.GetDataTable(CommandType.StoredProcedure, string.Format("PR_{0}_U", TypeNameNonProvider), arrParam);
