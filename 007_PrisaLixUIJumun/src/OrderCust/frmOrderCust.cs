@@ -1077,9 +1077,17 @@ namespace PrisaLix.UI.Jumun.OrderCust
                     //주문서 거래처별 Insert
                     for (int c = 0; c < drc.Count; c++)
                     {
-                        // When no customer record is found for this supplier code, pCustomerEntity
-                        // keeps the value from an earlier pass or selection. On the first pass
-                        // that value can be null.
+                        DataTable chkTable = new CustomerBusiness().Search_CtrCd(base.MainForm.UserEntity.PryBizNo, drc[c]["CtrCd"].YSToInt32());
+                        if (chkTable == null || chkTable.Rows.Count == 0)
+                        {
+                            DevExpressManager.ShowInformationMessage("주문처 정보가 없는 자료가 있습니다.");
+                            return;
+                        }
+                    }
+                    for (int c = 0; c < drc.Count; c++)
+                    {
+                        // Every supplier code was checked above for a customer record, so this
+                        // lookup sets pCustomerEntity for the current supplier.
                         DataTable cstmTable = new CustomerBusiness().Search_CtrCd(base.MainForm.UserEntity.PryBizNo, drc[c]["CtrCd"].YSToInt32());
                         if (cstmTable != null && cstmTable.Rows.Count != 0)
                         {
