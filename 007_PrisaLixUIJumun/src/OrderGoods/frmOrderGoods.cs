@@ -1150,13 +1150,18 @@ namespace PrisaLix.UI.Jumun.OrderGoods
                     for (int nRows = 0; nRows < pRowCollection.Count; nRows++)
                     {
                         // pCustomerEntity is a field and is only replaced when the lookup finds a
-                        // row. If the supplier code is not found, the previous group's supplier,
-                        // or null on the first group, is used for this master.
+                        // row. If the supplier code is not found, the method returns early and the
+                        // draft stays in place.
                         DataTable pCtrDataTable = new CustomerBusiness().Search_CtrCd(base.MainForm.UserEntity.PryBizNo, pRowCollection[nRows]["CtrCd"].YSToInt32());
                         if (pCtrDataTable != null && pCtrDataTable.Rows.Count > 0)
                         {
                             DataRow pCtrDataRow = pCtrDataTable.Rows[0];
                             pCustomerEntity = new CustomerBusiness().GetEntity(pCtrDataRow);
+                        }
+                        else
+                        {
+                            DevExpressManager.ShowInformationMessage("주문처 정보를 찾을 수 없습니다.");
+                            return;
                         }
 
 
