@@ -127,6 +127,7 @@ namespace PrisaLix.Tests
                 Tool(shell, "Insert");
                 Ui.Type(f, "_xttPRY_BIZNO", "5556677777");
                 Ui.Type(f, "_xttPRY_NAME", name);
+                Ui.Key(Ui.Find<Control>(f, "_xttSearchText"), Keys.Enter);
                 Tool(shell, "Save");
                 WaitDb(() => pharmacies.Search(name).Rows.Count == 1);
                 Tool(shell, "Update");

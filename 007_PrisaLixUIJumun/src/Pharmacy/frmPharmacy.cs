@@ -921,10 +921,10 @@ namespace PrisaLix.UI.Jumun.Pharmacy
 		#endregion "Shortcuto Key"
         private void _xttSearch_KeyDown(object sender, KeyEventArgs e)
         {
-			if (e.KeyCode == Keys.Enter)
+			if (e.KeyCode == Keys.Enter && _pWorkMode != WorkMode.Insert && _pWorkMode != WorkMode.Update)
 			{
 				// Enter in the search box runs the same path as the Search button, including its
-				// input check and background load.
+				// input check and background load, but not while an entry is being added or edited.
 				Form_SearchButtonClicked(null, null);
 			}
         }
