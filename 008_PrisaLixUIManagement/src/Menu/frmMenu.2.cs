@@ -56,7 +56,7 @@ namespace PrisaLix.UI.Management.Menu
 
             // SetFilter has already focused row 0 or -1. Calling this again with 0 still reaches
             // ClearInputControl when the filtered view is empty, because UpdateFocusedRow also
-            // checks _dtList for rows.
+            // checks the filtered view for rows.
             this.UpdateFocusedRow(0);
         }
 
@@ -324,9 +324,9 @@ namespace PrisaLix.UI.Management.Menu
                 return;
             }
 
-            // A negative handle, a missing table or an empty table all clear the inputs instead of
-            // reading a row. The check looks at _dtList, not at the filtered view.
-            if (nRowHandle < 0 || _dtList == null || _dtList.Rows.Count == 0)
+            // A negative handle, a missing table or an empty filtered view all clear the inputs
+            // instead of reading a row. The check looks at the filtered view, not only at _dtList.
+            if (nRowHandle < 0 || _dtList == null || _dvList == null || _dvList.Count == 0)
             {
                 this.ClearInputControl();
             }
