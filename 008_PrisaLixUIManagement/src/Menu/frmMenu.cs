@@ -573,16 +573,21 @@ namespace PrisaLix.UI.Management.Menu
                 // Input is disabled for the refresh, leaving _pcCanvas enabled.
                 DX.DevExpressManager.EnableControl(this, false, this._pcCanvas);
 
-                // Sorting is cleared so rows come back in their stored order.
-                this._gvList.ClearSorting();
+                try
+                {
+                    // Sorting is cleared so rows come back in their stored order.
+                    this._gvList.ClearSorting();
 
-                // Refresh
-                this._mtMenu.AutoRefresh = false;
-                this._mtMenu.AutoRefresh = true;
+                    // Refresh
+                    this._mtMenu.AutoRefresh = false;
+                    this._mtMenu.AutoRefresh = true;
+                }
+                finally
+                {
+                    DX.DevExpressManager.EnableControl(this, true, this._pcCanvas);
 
-                DX.DevExpressManager.EnableControl(this, true, this._pcCanvas);
-
-                this.SetWorkMode(YS.Core.WorkMode.None);
+                    this.SetWorkMode(YS.Core.WorkMode.None);
+                }
             }
             catch (Exception pE)
             {
