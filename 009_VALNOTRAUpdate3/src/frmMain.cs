@@ -107,7 +107,18 @@ namespace VALNOTRA.Update3
                 Environment.Exit(0);
             }
 
-            System.Threading.Thread ReadUpdateInfo = new System.Threading.Thread(new System.Threading.ThreadStart(setUpdateInfo));
+            System.Threading.Thread ReadUpdateInfo = new System.Threading.Thread(new System.Threading.ThreadStart(() =>
+            {
+                try
+                {
+                    setUpdateInfo();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    Environment.Exit(0);
+                }
+            }));
             ReadUpdateInfo.Start();
 
             timStart.Start();
@@ -240,7 +251,7 @@ namespace VALNOTRA.Update3
                 UpdateShell[ArryIng].Wait       = FunctionSub.ToBoolean(XmlEx.ToAttributeText(SubNode, "Wait", ""));        // 끝날때까지 대기
                 UpdateShell[ArryIng].WaitTime   = FunctionSub.ToInteger(XmlEx.ToAttributeText(SubNode, "WaitTime", ""));          // 대기 타임
 
-                UpdateShell[ArryIng].RuningChk = true;          // 실행 구분자
+                UpdateShell[ArryIng].RuningChk = false;          // 실행 구분자
             }
             ReadInfo = true;
         }
@@ -584,8 +595,10 @@ namespace VALNOTRA.Update3
                         }
                     }
                     // 동일한 파일이름 존재하고 있으면 파일을 삭제한다. 대상경로에 파일이 있으면 이동이 되지 않기 때문이다.
+                    // 실패 시 복원할 수 있도록 기존 파일은 .bak 으로 보관한다.
                     if (System.IO.File.Exists(UpdateFile[i].InstallPath + "\\" + UpdateFile[i].FileName))
                     {
+                        System.IO.File.Copy(UpdateFile[i].InstallPath + "\\" + UpdateFile[i].FileName, UpdateFile[i].InstallPath + "\\" + UpdateFile[i].FileName + ".bak", true);
                         System.IO.File.Delete(UpdateFile[i].InstallPath + "\\" + UpdateFile[i].FileName);
                     }
 
@@ -595,10 +608,16 @@ namespace VALNOTRA.Update3
                         {
                             System.IO.File.WriteAllBytes(UpdateFile[i].InstallPath + "\\" + UpdateFile[i].FileName, FunctionSub.DeCompression(System.IO.File.ReadAllBytes(UpdateFile[i].UpdatePath + "\\" + UpdateFile[i].FileName + ".zip")));
                             System.IO.File.Delete(UpdateFile[i].UpdatePath + "\\" + UpdateFile[i].FileName + ".zip");
+                            System.IO.File.Delete(UpdateFile[i].InstallPath + "\\" + UpdateFile[i].FileName + ".bak");
                             Application.DoEvents();
                         }
                         catch (Exception ex)
                         {
+                            if (System.IO.File.Exists(UpdateFile[i].InstallPath + "\\" + UpdateFile[i].FileName + ".bak"))
+                            {
+                                System.IO.File.Copy(UpdateFile[i].InstallPath + "\\" + UpdateFile[i].FileName + ".bak", UpdateFile[i].InstallPath + "\\" + UpdateFile[i].FileName, true);
+                            }
+                            MessageBox.Show(ex.Message);
                         }
                     }
                     else
@@ -606,10 +625,16 @@ namespace VALNOTRA.Update3
                         try
                         {
                             System.IO.File.Move(UpdateFile[i].UpdatePath + "\\" + UpdateFile[i].FileName + ".zip", UpdateFile[i].InstallPath + "\\" + UpdateFile[i].FileName);
+                            System.IO.File.Delete(UpdateFile[i].InstallPath + "\\" + UpdateFile[i].FileName + ".bak");
                             Application.DoEvents();
                         }
                         catch (Exception ex)
                         {
+                            if (System.IO.File.Exists(UpdateFile[i].InstallPath + "\\" + UpdateFile[i].FileName + ".bak"))
+                            {
+                                System.IO.File.Copy(UpdateFile[i].InstallPath + "\\" + UpdateFile[i].FileName + ".bak", UpdateFile[i].InstallPath + "\\" + UpdateFile[i].FileName, true);
+                            }
+                            MessageBox.Show(ex.Message);
                         }
                     }
                     prbMain.Value = ((100 / UpdateCount) * (pCnt + 1));
