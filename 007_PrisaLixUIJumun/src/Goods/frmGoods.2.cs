@@ -508,7 +508,7 @@ namespace PrisaLix.UI.Jumun.Goods
         /// <param name="e"></param>
         private void _xttSearch_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return && _pWorkMode != WorkMode.Insert && _pWorkMode != WorkMode.Update)
             {
                 // Enter in the search box runs the same handler as the toolbar Search button,
                 // passing null for sender and args.

@@ -965,7 +965,7 @@ namespace PrisaLix.UI.Jumun.GoodsPry
         private void _xttSearch_KeyDown(object sender, KeyEventArgs e)
         {
 
-            if (e.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter && _pWorkMode != WorkMode.Insert && _pWorkMode != WorkMode.Update)
             {
                 // Enter in the search box runs the same path as the search button, with null
                 // sender and arguments.

@@ -627,7 +627,7 @@ namespace PrisaLix.UI.Management.User
         /// <param name="e"></param>
         private void _xtSearch_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter && _pWorkMode != WorkMode.Insert && _pWorkMode != WorkMode.Update)
             {
                 // Enter in the search box runs the same path as the search button. The handler
                 // ignores its sender and args, so null is passed.
