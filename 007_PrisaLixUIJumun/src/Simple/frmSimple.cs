@@ -1563,13 +1563,16 @@ namespace PrisaLix.UI.Jumun.Simple
                     #region CtrCd
                     DataTable pCtrCdDataTable = new CustomerBusiness().Search_CtrCd(base.MainForm.UserEntity.PryBizNo,
                                                                   pDetailDataRowCollection[i]["CtrCd"].YSToInt32());
-                    // When no customer row is found, pCustomerEntity keeps the value from an
-                    // earlier pass or from a past selection, so that supplier's data goes into
-                    // this order.
+                    // When no customer row is found, the run stops before this order is built.
                     if (pCtrCdDataTable != null && pCtrCdDataTable.Rows.Count != 0)
                     {
                         DataRow pDataRowCustomer = pCtrCdDataTable.Rows[0];
                         pCustomerEntity = new CustomerBusiness().GetEntity(pDataRowCustomer);
+                    }
+                    else
+                    {
+                        DevExpressManager.ShowInformationMessage("주문처 정보를 찾을 수 없습니다.");
+                        return;
                     }
                     #endregion
 
