@@ -248,12 +248,18 @@ namespace PrisaLix.UI.Management.RoleMenu
             try
             {
                 DevExpressManager.EnableControl(this, false, _dpSearch, _pcCanvas);
-                // Setting AutoRefresh to false and then true makes the role list reload.
-                _rslbRole.AutoRefresh = false;
-                _rslbRole.AutoRefresh = true;
-                // Controls are turned back on right after the reload call, and focus returns to
-                // the role group.
-                DevExpressManager.EnableControl(this, true, _dpSearch, _pcCanvas);
+                try
+                {
+                    // Setting AutoRefresh to false and then true makes the role list reload.
+                    _rslbRole.AutoRefresh = false;
+                    _rslbRole.AutoRefresh = true;
+                }
+                finally
+                {
+                    // Controls are turned back on after the reload call, even when it fails, and
+                    // focus returns to the role group.
+                    DevExpressManager.EnableControl(this, true, _dpSearch, _pcCanvas);
+                }
                 DevExpressManager.FocusControl(grcRole);
             }
             catch (Exception pException)

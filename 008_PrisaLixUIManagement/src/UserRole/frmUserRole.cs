@@ -193,12 +193,17 @@ namespace PrisaLix.UI.Management.UserRole
                 // may no longer hold.
                 _ursgUserRole.UserCd = -1;
 
-                // Toggling off then on is what makes the grid reload its data.
-                _usgUser.AutoRefresh = false;
+                try
+                {
+                    // Toggling off then on is what makes the grid reload its data.
+                    _usgUser.AutoRefresh = false;
 
-                _usgUser.AutoRefresh = true;
-
-                DevExpressManager.EnableControl(this, true, _dpSearch, _pcCanvas);
+                    _usgUser.AutoRefresh = true;
+                }
+                finally
+                {
+                    DevExpressManager.EnableControl(this, true, _dpSearch, _pcCanvas);
+                }
 
                 DevExpressManager.FocusControl(_grcSUser);
             }
