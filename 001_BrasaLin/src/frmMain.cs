@@ -215,7 +215,7 @@ namespace BrasaLin
 
                 // SendMessage blocks until the target window has handled the message. The 500 ms
                 // pause then gives it time to react before its window is looked up by title.
-                SendMessage(processes[0].MainWindowHandle, 74, 0, ref cd);
+                SendMessage(processes[0].MainWindowHandle, WM_COPYDATA, 0, ref cd);
                 Thread.Sleep(500);
 
                 // The window is found by its title, not by the process handle above, so a title
