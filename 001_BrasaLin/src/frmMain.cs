@@ -162,9 +162,9 @@ namespace BrasaLin
             // and handlers are set here rather than in the designer. Magenta (255, 0, 255) is the
             // transparent key colour for all three bitmaps.
             this.taskbarNotifier1 = new CustomUIControls.TaskbarNotifier();
-            this.taskbarNotifier1.SetBackgroundBitmap((Bitmap)BrasaLin.Properties.Resources.skin, Color.FromArgb(255, 0, 255));
-            this.taskbarNotifier1.SetCloseBitmap((Bitmap)BrasaLin.Properties.Resources.close, Color.FromArgb(255, 0, 255), new Point(220, 10));
-            this.taskbarNotifier1.SetConfirmBitmap((Bitmap)BrasaLin.Properties.Resources.confirm, Color.FromArgb(255, 0, 255), new Point(155, 125));
+            this.taskbarNotifier1.SetBackgroundBitmap(BrasaLin.Properties.Resources.skin, Color.FromArgb(255, 0, 255));
+            this.taskbarNotifier1.SetCloseBitmap(BrasaLin.Properties.Resources.close, Color.FromArgb(255, 0, 255), new Point(220, 10));
+            this.taskbarNotifier1.SetConfirmBitmap(BrasaLin.Properties.Resources.confirm, Color.FromArgb(255, 0, 255), new Point(155, 125));
             taskbarNotifier1.TitleRectangle = new Rectangle(50, 15, 140, 30);
             taskbarNotifier1.ContentRectangle = new Rectangle(15, 60, 210, 70);
             taskbarNotifier1.TitleClick += new EventHandler(TitleClick);
