@@ -221,11 +221,11 @@ namespace BrasaLin
                 // The window is found by its title, not by the process handle above, so a title
                 // change on the other side stops the restore and focus step without affecting the
                 // send.
-                IntPtr rtnValue = FindWindow(null, "PrisaLix");
-                if (!rtnValue.Equals(IntPtr.Zero))
+                IntPtr hWndPrisaLix = FindWindow(null, "PrisaLix");
+                if (!hWndPrisaLix.Equals(IntPtr.Zero))
                 {
-                    ShowWindowAsync(rtnValue, SW_SHOWNORMAL);
-                    SetForegroundWindow(rtnValue);
+                    ShowWindowAsync(hWndPrisaLix, SW_SHOWNORMAL);
+                    SetForegroundWindow(hWndPrisaLix);
                 }
             }
             else
