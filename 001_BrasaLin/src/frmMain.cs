@@ -206,11 +206,11 @@ namespace BrasaLin
             {
                 // The byte count uses the system default ANSI code page, while lpData carries the
                 // managed string. cbData adds one byte so the count covers a terminating zero.
-                Byte[] sarr = System.Text.Encoding.Default.GetBytes(msg);
+                Byte[] msgBytes = System.Text.Encoding.Default.GetBytes(msg);
                 COPYDATASTRUCT cd;
                 cd = new COPYDATASTRUCT();
                 cd.dwData = IntPtr.Zero;
-                cd.cbData = sarr.Length + 1;
+                cd.cbData = msgBytes.Length + 1;
                 cd.lpData = msg;
 
                 // SendMessage blocks until the target window has handled the message. The 500 ms
