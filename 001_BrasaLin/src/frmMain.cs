@@ -282,7 +282,7 @@ namespace BrasaLin
             InitializeList();
             // The checkbox mirrors whether a Run entry under this name already exists for the
             // current user, not whether it points at this executable.
-            _cecStartup.Checked = SetStartup("BrasaLin");
+            _cecStartup.Checked = IsStartupRegistered("BrasaLin");
             // Must run before the order list is loaded, because it fills the business number and
             // name fields; it can end the application when neither source yields a number.
             SubBsConfigLoad();
@@ -551,7 +551,7 @@ namespace BrasaLin
         /// Only reports whether a value named AppName exists. It creates the Run key when it is
         /// absent, and it always closes the key, even when the read throws.
         /// </summary>
-        private Boolean SetStartup(string AppName)
+        private Boolean IsStartupRegistered(string AppName)
         {
             String runKey = "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run";
             RegistryKey key = null;
