@@ -175,7 +175,7 @@ namespace BrasaLin
             // Rebuilds the folder of the running executable by dropping the last path segment and
             // rejoining the rest with backslashes; for "C:\A\B\app.exe" the result is "C:\A\B".
             // The folder is passed to the updater on load.
-            String[] sSplit = Application.ExecutablePath.ToString().Split('\\');
+            String[] sSplit = Application.ExecutablePath.Split('\\');
             sRunPath = "";
             for (int i = 0; i <= sSplit.Length - 2; i++)
             {
@@ -539,7 +539,7 @@ namespace BrasaLin
             Microsoft.Win32.RegistryKey startupKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(runKey, true);
             if (enable)
             {
-                startupKey.SetValue(AppName, Application.ExecutablePath.ToString());
+                startupKey.SetValue(AppName, Application.ExecutablePath);
             }
             else
             {
