@@ -169,46 +169,46 @@ namespace BrasaLin
             _gvcJumunComment.Columns.Add(DevExpressManager.GetGridColumn("읽은시간", "OM_CPDATE", DevExpress.Data.UnboundColumnType.DateTime, 50, DevExpress.Utils.HorzAlignment.Near, false, DevExpress.Utils.FormatType.DateTime, "yyyy-MM-dd HH:mm:ss", 8, false));
 
 
-            DevExpress.XtraGrid.StyleFormatCondition _gvcJumunComment1 = new DevExpress.XtraGrid.StyleFormatCondition();
-            DevExpress.XtraGrid.StyleFormatCondition _gvcJumunComment2 = new DevExpress.XtraGrid.StyleFormatCondition();
-            DevExpress.XtraGrid.StyleFormatCondition _gvcJumunComment3 = new DevExpress.XtraGrid.StyleFormatCondition();
+            DevExpress.XtraGrid.StyleFormatCondition OMTYPE1 = new DevExpress.XtraGrid.StyleFormatCondition();
+            DevExpress.XtraGrid.StyleFormatCondition OMTYPE2 = new DevExpress.XtraGrid.StyleFormatCondition();
+            DevExpress.XtraGrid.StyleFormatCondition OMCPYN = new DevExpress.XtraGrid.StyleFormatCondition();
 
           
-            _gvcJumunComment1.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
-            _gvcJumunComment1.Appearance.ForeColor = System.Drawing.Color.Red;
-            _gvcJumunComment1.Appearance.Options.UseForeColor = true;
+            OMTYPE1.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
+            OMTYPE1.Appearance.ForeColor = System.Drawing.Color.Red;
+            OMTYPE1.Appearance.Options.UseForeColor = true;
             // Back colour is switched off, so a comment written by sales colours only the text of
             // the whole row red; the back colour set above has no effect.
-            _gvcJumunComment1.Appearance.Options.UseBackColor = false;
+            OMTYPE1.Appearance.Options.UseBackColor = false;
             // ApplyToRow is true, so the whole comment row takes the writer's colour, not just the
             // type cell.
-            _gvcJumunComment1.ApplyToRow = true;
-            _gvcJumunComment1.Column = pColumnOM_TYPE;
-            _gvcJumunComment1.Condition = DevExpress.XtraGrid.FormatConditionEnum.Equal;
-            _gvcJumunComment1.Value1 = "영업";
+            OMTYPE1.ApplyToRow = true;
+            OMTYPE1.Column = pColumnOM_TYPE;
+            OMTYPE1.Condition = DevExpress.XtraGrid.FormatConditionEnum.Equal;
+            OMTYPE1.Value1 = "영업";
 
-            _gvcJumunComment2.Appearance.BackColor = System.Drawing.Color.FromArgb(192, 192, 255);
-            _gvcJumunComment2.Appearance.ForeColor = System.Drawing.Color.Blue;
-            _gvcJumunComment2.Appearance.Options.UseForeColor = true;
-            _gvcJumunComment2.Appearance.Options.UseBackColor = false;
+            OMTYPE2.Appearance.BackColor = System.Drawing.Color.FromArgb(192, 192, 255);
+            OMTYPE2.Appearance.ForeColor = System.Drawing.Color.Blue;
+            OMTYPE2.Appearance.Options.UseForeColor = true;
+            OMTYPE2.Appearance.Options.UseBackColor = false;
             // Pharmacy comments colour the whole row's text blue, set apart from sales comments.
-            _gvcJumunComment2.ApplyToRow = true;
-            _gvcJumunComment2.Column = pColumnOM_TYPE;
-            _gvcJumunComment2.Condition = DevExpress.XtraGrid.FormatConditionEnum.Equal;
-            _gvcJumunComment2.Value1 = "약국";
+            OMTYPE2.ApplyToRow = true;
+            OMTYPE2.Column = pColumnOM_TYPE;
+            OMTYPE2.Condition = DevExpress.XtraGrid.FormatConditionEnum.Equal;
+            OMTYPE2.Value1 = "약국";
 
-            _gvcJumunComment3.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 244, 192);
-            _gvcJumunComment3.Appearance.ForeColor = System.Drawing.Color.Red;
-            _gvcJumunComment3.Appearance.Options.UseForeColor = true;
+            OMCPYN.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 244, 192);
+            OMCPYN.Appearance.ForeColor = System.Drawing.Color.Red;
+            OMCPYN.Appearance.Options.UseForeColor = true;
             // Unlike the two row rules, this one fills the back colour of the read cell alone, so
             // it can show on top of the row's text colour.
-            _gvcJumunComment3.Appearance.Options.UseBackColor = true;
-            _gvcJumunComment3.ApplyToRow = false;
-            _gvcJumunComment3.Column = pColumnOM_CPYN;
-            _gvcJumunComment3.Condition = DevExpress.XtraGrid.FormatConditionEnum.Equal;
-            _gvcJumunComment3.Value1 = "N";
+            OMCPYN.Appearance.Options.UseBackColor = true;
+            OMCPYN.ApplyToRow = false;
+            OMCPYN.Column = pColumnOM_CPYN;
+            OMCPYN.Condition = DevExpress.XtraGrid.FormatConditionEnum.Equal;
+            OMCPYN.Value1 = "N";
 
-            this._gvcJumunComment.FormatConditions.AddRange(new DevExpress.XtraGrid.StyleFormatCondition[] { _gvcJumunComment1, _gvcJumunComment2, _gvcJumunComment3 });
+            this._gvcJumunComment.FormatConditions.AddRange(new DevExpress.XtraGrid.StyleFormatCondition[] { OMTYPE1, OMTYPE2, OMCPYN });
 
             // Rows grow in height to fit multi-line comment text from the memo editor; without it
             // long comments would be cut off.
