@@ -51,8 +51,8 @@ namespace BrasaLin
             _gvcJumunMain.Columns.Add(DevExpressManager.GetGridColumn("주문메모", "OD_MEMO", DevExpress.Data.UnboundColumnType.String, 100, DevExpress.Utils.HorzAlignment.Near, false, DevExpress.Utils.FormatType.None, null, 19, false));
             // Held in a local because the unread highlight below must point at this exact column
             // object, not at a lookup by name.
-            DevExpress.XtraGrid.Columns.GridColumn _gvcJumunODREADRN = DevExpressManager.GetGridColumn("읽음", "OD_READRN", DevExpress.Data.UnboundColumnType.String, 35, DevExpress.Utils.HorzAlignment.Near, false, DevExpress.Utils.FormatType.None, null, 20, true);
-            _gvcJumunMain.Columns.Add(_gvcJumunODREADRN);
+            DevExpress.XtraGrid.Columns.GridColumn pGridColumnOD_READRN = DevExpressManager.GetGridColumn("읽음", "OD_READRN", DevExpress.Data.UnboundColumnType.String, 35, DevExpress.Utils.HorzAlignment.Near, false, DevExpress.Utils.FormatType.None, null, 20, true);
+            _gvcJumunMain.Columns.Add(pGridColumnOD_READRN);
             _gvcJumunMain.Columns.Add(DevExpressManager.GetGridColumn("주문서읽은시간", "OD_READREGDATE", DevExpress.Data.UnboundColumnType.DateTime, 50, DevExpress.Utils.HorzAlignment.Near, false, DevExpress.Utils.FormatType.DateTime, "yyyy-MM-dd HH:mm:ss", 21, false));
             // The status column is added hidden but still drives the three status colour rules,
             // since conditions test the cell value whether or not the column is shown.
@@ -116,7 +116,7 @@ namespace BrasaLin
             ODREADYN.ApplyToRow = false;
             // Bound to the read column, not to status, so an unread order stands out even when its
             // status cell is coloured too.
-            ODREADYN.Column = _gvcJumunODREADRN;
+            ODREADYN.Column = pGridColumnOD_READRN;
             ODREADYN.Condition = DevExpress.XtraGrid.FormatConditionEnum.Equal;
             // Only the exact value "N" counts as unread; an empty or null read flag is not
             // highlighted.
