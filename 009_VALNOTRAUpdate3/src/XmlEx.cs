@@ -5,10 +5,9 @@ namespace VALNOTRA.Update3 {
 	public static class XmlEx {
 
 		public static void XMLAttributesAppend(XmlDocument xDoc, XmlElement el, string FindString, string sValue) {
-			XmlAttribute test = null;
-			test = xDoc.CreateAttribute(FindString);
-			test.Value = sValue;
-			el.Attributes.Append(test);
+			XmlAttribute attribute = xDoc.CreateAttribute(FindString);
+			attribute.Value = sValue;
+			el.Attributes.Append(attribute);
 		}
 
 
