@@ -14,16 +14,15 @@ namespace VALNOTRA.Update3 {
 		//http://technet.microsoft.com/ko-kr/library/2008.03.structure.aspx
 		public static XmlElement XMLInnerText(XmlNode root, XmlDocument XDoc, string FindString, string sValue) {
 
-			XmlElement test = null;
-			test = XDoc.CreateElement(FindString);
+			XmlElement element = XDoc.CreateElement(FindString);
 			// A null or empty value leaves the element with no text.
 			if(!string.IsNullOrEmpty(sValue)) {
-				test.InnerText = sValue;
+				element.InnerText = sValue;
 			}
 			// The new element goes under the last child of root, not under root itself, so root
 			// must already have a child.
-			root.LastChild.AppendChild(test);
-			return test;
+			root.LastChild.AppendChild(element);
+			return element;
 		}
 
 
