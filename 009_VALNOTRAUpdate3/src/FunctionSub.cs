@@ -129,13 +129,13 @@ namespace VALNOTRA.Update3
                     // the block size means a large inflated result takes several passes, e.g. 100
                     // compressed bytes that inflate to 1,000 need 10 reads at most.
                     Array.Resize(ref sOutput, offset + dataBlock + 1);
-                    var bytesrod = stream.Read(sOutput, offset, dataBlock);
-                    if (bytesrod == 0)
+                    var bytesRead = stream.Read(sOutput, offset, dataBlock);
+                    if (bytesRead == 0)
                     {
                         break;
                     }
 
-                    offset += bytesrod;
+                    offset += bytesRead;
                 }
                 // Cuts the array to exactly the bytes read, so no trailing zero bytes are
                 // returned. Any read failure yields null instead of a partial array.
