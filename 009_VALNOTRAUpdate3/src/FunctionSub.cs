@@ -175,26 +175,26 @@ namespace VALNOTRA.Update3
 
         public static string SizeCapacity(int size)
         {
-            string outByte;
+            string sizeText;
             // Thresholds use 1024 steps; e.g. 1,572,864 gives 1.5MB. The int parameter caps input
             // just under 2GB.
             if (size >= 1024 * 1024 * 1024)
             {
-                outByte = System.Math.Round(size / (1024.0 * 1024 * 1024), 2) + "GB";
+                sizeText = System.Math.Round(size / (1024.0 * 1024 * 1024), 2) + "GB";
             }
             else if (size >= 1024 * 1024)
             {
-                outByte = System.Math.Round(size / (1024.0 * 1024), 2) + "MB";
+                sizeText = System.Math.Round(size / (1024.0 * 1024), 2) + "MB";
             }
             else if (size >= 1024)
             {
-                outByte = System.Math.Round((size / 1024.0), 2) + "KB";
+                sizeText = System.Math.Round((size / 1024.0), 2) + "KB";
             }
             else
             {
-                outByte = size + "Byte";
+                sizeText = size + "Byte";
             }
-            return outByte;
+            return sizeText;
         }
 
 
