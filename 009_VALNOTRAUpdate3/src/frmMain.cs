@@ -419,15 +419,15 @@ namespace VALNOTRA.Update3
                 {
                     DirectoryInfo di = new DirectoryInfo("c:\\Windows");  // WindowPath
 
-                    String SellCommand = UpdateShell[i].Command;
+                    String ShellCommand = UpdateShell[i].Command;
 
-                    SellCommand = SellCommand.Replace("%AppPath%", ProgramRunPath);
-                    SellCommand = SellCommand.Replace("%TempPath%", System.IO.Path.GetTempPath());
-                    SellCommand = SellCommand.Replace("%SystemPath%", di.FullName + "\\System32"); // SystemPath
-                    SellCommand = SellCommand.Replace("%WinPath%", di.FullName);                   // WindowPath
+                    ShellCommand = ShellCommand.Replace("%AppPath%", ProgramRunPath);
+                    ShellCommand = ShellCommand.Replace("%TempPath%", System.IO.Path.GetTempPath());
+                    ShellCommand = ShellCommand.Replace("%SystemPath%", di.FullName + "\\System32"); // SystemPath
+                    ShellCommand = ShellCommand.Replace("%WinPath%", di.FullName);                   // WindowPath
 
                     System.Diagnostics.Process start_process = new System.Diagnostics.Process();
-                    start_process.StartInfo.FileName = SellCommand;
+                    start_process.StartInfo.FileName = ShellCommand;
 
                     switch (UpdateShell[i].WindowType)
                     {
