@@ -211,22 +211,22 @@ namespace VALNOTRA.Update3
             XmlNode SubNode = XmlEx.ToNode(ParentNode, "File");
 
             int TotCnt        = ParentNode.Count;
-            int ArryIng       = 0;
+            int NewIndex       = 0;
 
             for (int i = 0; i <= TotCnt - 1; i++)
             {
                 SubNode = ParentNode.Item(i);
 
-                ArryIng = UpdateFile.Length;
-                Array.Resize(ref UpdateFile, ArryIng + 1);
+                NewIndex = UpdateFile.Length;
+                Array.Resize(ref UpdateFile, NewIndex + 1);
 
-                UpdateFile[ArryIng].FileName     = XmlEx.ToAttributeText(SubNode, "Name"        , "");            // 파일이름
-                UpdateFile[ArryIng].Size         = FunctionSub.ToInteger(XmlEx.ToAttributeText(SubNode, "Size", ""));            // 파일크기
-                UpdateFile[ArryIng].Version      = XmlEx.ToAttributeText(SubNode, "Version"     , "");            // 파일버젼
-                UpdateFile[ArryIng].CreateDate   = XmlEx.ToAttributeText(SubNode, "Date"        , "");            // 파일 제작 날짜
-                UpdateFile[ArryIng].ServerPath   = XmlEx.ToAttributeText(SubNode, "ServerPath"  , "");            // 서버 파일 경로
-                UpdateFile[ArryIng].InstallPath  = XmlEx.ToAttributeText(SubNode, "InstallPath" , "");            // 적용경로
-                UpdateFile[ArryIng].UpdateChk    = false;
+                UpdateFile[NewIndex].FileName     = XmlEx.ToAttributeText(SubNode, "Name"        , "");            // 파일이름
+                UpdateFile[NewIndex].Size         = FunctionSub.ToInteger(XmlEx.ToAttributeText(SubNode, "Size", ""));            // 파일크기
+                UpdateFile[NewIndex].Version      = XmlEx.ToAttributeText(SubNode, "Version"     , "");            // 파일버젼
+                UpdateFile[NewIndex].CreateDate   = XmlEx.ToAttributeText(SubNode, "Date"        , "");            // 파일 제작 날짜
+                UpdateFile[NewIndex].ServerPath   = XmlEx.ToAttributeText(SubNode, "ServerPath"  , "");            // 서버 파일 경로
+                UpdateFile[NewIndex].InstallPath  = XmlEx.ToAttributeText(SubNode, "InstallPath" , "");            // 적용경로
+                UpdateFile[NewIndex].UpdateChk    = false;
             }
 
             ParentNode = RootNode.ChildNodes;
@@ -234,24 +234,24 @@ namespace VALNOTRA.Update3
             SubNode    = XmlEx.ToNode(ParentNode, "Shell");
 
             TotCnt = ParentNode.Count;
-            ArryIng = 0;
+            NewIndex = 0;
 
             for (int i = 0; i <= TotCnt - 1; i++)
             {
                 SubNode = ParentNode.Item(i);
 
-                ArryIng = UpdateShell.Length;
-                Array.Resize(ref UpdateShell, ArryIng + 1);
+                NewIndex = UpdateShell.Length;
+                Array.Resize(ref UpdateShell, NewIndex + 1);
 
 
-                UpdateShell[ArryIng].TargetFile = XmlEx.ToAttributeText(SubNode, "TargetFile", "");          // 대상 파일
-                UpdateShell[ArryIng].Run        = FunctionSub.ToInteger(XmlEx.ToAttributeText(SubNode, "Run", ""));          // 실행순서 0-다운로드 전, 1- 파일이동 후
-                UpdateShell[ArryIng].Command    = XmlEx.ToAttributeText(SubNode, "Command", "");          // 실행 명령
-                UpdateShell[ArryIng].WindowType = FunctionSub.ToInteger(XmlEx.ToAttributeText(SubNode, "WindowType", ""));          // 창 형태
-                UpdateShell[ArryIng].Wait       = FunctionSub.ToBoolean(XmlEx.ToAttributeText(SubNode, "Wait", ""));        // 끝날때까지 대기
-                UpdateShell[ArryIng].WaitTime   = FunctionSub.ToInteger(XmlEx.ToAttributeText(SubNode, "WaitTime", ""));          // 대기 타임
+                UpdateShell[NewIndex].TargetFile = XmlEx.ToAttributeText(SubNode, "TargetFile", "");          // 대상 파일
+                UpdateShell[NewIndex].Run        = FunctionSub.ToInteger(XmlEx.ToAttributeText(SubNode, "Run", ""));          // 실행순서 0-다운로드 전, 1- 파일이동 후
+                UpdateShell[NewIndex].Command    = XmlEx.ToAttributeText(SubNode, "Command", "");          // 실행 명령
+                UpdateShell[NewIndex].WindowType = FunctionSub.ToInteger(XmlEx.ToAttributeText(SubNode, "WindowType", ""));          // 창 형태
+                UpdateShell[NewIndex].Wait       = FunctionSub.ToBoolean(XmlEx.ToAttributeText(SubNode, "Wait", ""));        // 끝날때까지 대기
+                UpdateShell[NewIndex].WaitTime   = FunctionSub.ToInteger(XmlEx.ToAttributeText(SubNode, "WaitTime", ""));          // 대기 타임
 
-                UpdateShell[ArryIng].RuningChk = false;          // 실행 구분자
+                UpdateShell[NewIndex].RuningChk = false;          // 실행 구분자
             }
             ReadInfo = true;
         }
