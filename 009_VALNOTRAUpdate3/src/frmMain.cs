@@ -333,7 +333,7 @@ namespace VALNOTRA.Update3
                         UpdateFile[i].UpdateChk = true;
                     }
                     // 파일 제작 일자 체크해서 ]
-                    if (DateTime.Compare(Convert.ToDateTime(fi.LastWriteTime), Convert.ToDateTime(UpdateFile[i].CreateDate)) < 0)
+                    if (DateTime.Compare(fi.LastWriteTime, Convert.ToDateTime(UpdateFile[i].CreateDate)) < 0)
                     {
                         UpdateFile[i].UpdateChk = true;
                     }
