@@ -703,7 +703,7 @@ namespace PrisaLix
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "회원가입";
             this.Activated += new System.EventHandler(this.frmJoin_Activated);
-            this.Load += new System.EventHandler(this.frmSetting_Load);
+            this.Load += new System.EventHandler(this.frmJoin_Load);
             this._tlpCanvas.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this._xtcList)).EndInit();
             this._xtcList.ResumeLayout(false);

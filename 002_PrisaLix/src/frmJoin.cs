@@ -18,7 +18,7 @@ namespace PrisaLix
             txtLoad();
         }
 
-        private void frmSetting_Load(object sender, EventArgs e)
+        private void frmJoin_Load(object sender, EventArgs e)
         {
             try
             {
