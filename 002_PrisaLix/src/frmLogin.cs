@@ -360,8 +360,8 @@ namespace PrisaLix
 				}
 
 				// 계정을 조회하여 화면에 로딩한다.
-				UserBusiness store = new UserBusiness();
-				System.Data.DataTable dataTable = store.Login(this._xtAccount.Text.Trim());
+				UserBusiness pUserBusiness = new UserBusiness();
+				System.Data.DataTable dataTable = pUserBusiness.Login(this._xtAccount.Text.Trim());
 
 				// 계정이 없다면
 				if(dataTable == null || dataTable.Rows.Count == 0)
@@ -372,7 +372,7 @@ namespace PrisaLix
 				}
 
 				// 조회한 계정의 패스워드가 같지 않다면
-				UserEntity entity = store.GetEntity(dataTable.Rows[0]);
+				UserEntity entity = pUserBusiness.GetEntity(dataTable.Rows[0]);
 				if(entity.UserPw != this._xtPassword.Text.Trim())
 				{
 					DevExpressManager.ShowInformationMessage("입력한 패스워드가 일치하지 않습니다.");
