@@ -48,15 +48,15 @@ namespace PrisaLix.Data.Jumun
 
                 // An iSn of 0 runs the _L_All procedure. Any other value, including a negative
                 // one, runs the plain _L procedure.
-                string strSearchCount = string.Empty;
+                string strProcedureName = string.Empty;
                 if (iSn == 0)
-                    strSearchCount = string.Format("PR_{0}_L_All", TypeNameNonProvider);
+                    strProcedureName = string.Format("PR_{0}_L_All", TypeNameNonProvider);
                 else
-                    strSearchCount = string.Format("PR_{0}_L", TypeNameNonProvider);
+                    strProcedureName = string.Format("PR_{0}_L", TypeNameNonProvider);
 
                 // The procedure name is built from TypeNameNonProvider. Renaming the entity type
                 // changes which stored procedures are called.
-                return _pDBManager.GetDataTable(CommandType.StoredProcedure, strSearchCount, prams);
+                return _pDBManager.GetDataTable(CommandType.StoredProcedure, strProcedureName, prams);
             }
             catch (ExceptionManager ex)
             {
