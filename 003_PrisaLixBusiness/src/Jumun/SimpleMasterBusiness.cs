@@ -84,13 +84,13 @@ namespace PrisaLix.Business.Jumun
                                 // rows are ignored on a new order.
                                 if (rowstate == DataRowState.Added)
                                 {
-                                    SimpleDetailEntity oOrderDetailEntity = SimpleDetailProvider.GetEntity(pDrColl[i]);
+                                    SimpleDetailEntity oSimpleDetailEntity = SimpleDetailProvider.GetEntity(pDrColl[i]);
                                     // Keys are copied from the saved master rather than the
                                     // caller's entity, so details point at the code the insert
                                     // produced.
-                                    oOrderDetailEntity.BizNo = oMasterEntity.BizNo;
-                                    oOrderDetailEntity.SimCd = oMasterEntity.SimCd;
-                                    SimpleDetailProvider.Insert(oOrderDetailEntity);
+                                    oSimpleDetailEntity.BizNo = oMasterEntity.BizNo;
+                                    oSimpleDetailEntity.SimCd = oMasterEntity.SimCd;
+                                    SimpleDetailProvider.Insert(oSimpleDetailEntity);
                                 }
                             }
                         }
@@ -167,13 +167,13 @@ namespace PrisaLix.Business.Jumun
                                     // keys.
                                     case (DataRowState.Added):
                                         // 주문상세정보에 입력된 정보 입력
-                                        SimpleDetailEntity oOrderDetailEntity = SimpleDetailProvider.GetEntity(pDrColl[i]);
-                                        SimpleDetailProvider.Insert(oOrderDetailEntity);
+                                        SimpleDetailEntity oSimpleDetailEntity = SimpleDetailProvider.GetEntity(pDrColl[i]);
+                                        SimpleDetailProvider.Insert(oSimpleDetailEntity);
                                         break;
                                     case (DataRowState.Modified):
                                         // 주문상세정보에 수정된 정보 수정
-                                        SimpleDetailEntity oOrderDetailEntity2 = SimpleDetailProvider.GetEntity(pDrColl[i]);
-                                        SimpleDetailProvider.Update(oOrderDetailEntity2);
+                                        SimpleDetailEntity oSimpleDetailEntity2 = SimpleDetailProvider.GetEntity(pDrColl[i]);
+                                        SimpleDetailProvider.Update(oSimpleDetailEntity2);
 
                                         break;
                                 }
@@ -187,8 +187,8 @@ namespace PrisaLix.Business.Jumun
                             for (int i = 0; i < pDrCollDeleted.Count; i++)
                             {
                                 // 주문상세정보에 삭제된 정보 삭제
-                                SimpleDetailEntity oOrderDetailEntity3 = SimpleDetailProvider.GetEntity(pDrCollDeleted[i]);
-                                SimpleDetailProvider.Delete(oOrderDetailEntity3.BizNo, oOrderDetailEntity3.SimCd, oOrderDetailEntity3.SimSn);
+                                SimpleDetailEntity oSimpleDetailEntity3 = SimpleDetailProvider.GetEntity(pDrCollDeleted[i]);
+                                SimpleDetailProvider.Delete(oSimpleDetailEntity3.BizNo, oSimpleDetailEntity3.SimCd, oSimpleDetailEntity3.SimSn);
                             }
                         }
 
