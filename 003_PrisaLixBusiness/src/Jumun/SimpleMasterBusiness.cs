@@ -286,9 +286,7 @@ namespace PrisaLix.Business.Jumun
             {
                 SimpleMasterProvider SimpleMasterProvider = new SimpleMasterProvider(null);
 
-                SimpleMasterEntity oOrderMasterEntity = SimpleMasterProvider.GetEntity(pDataRow);
-
-                return oOrderMasterEntity;
+                return SimpleMasterProvider.GetEntity(pDataRow);
             }
             catch (ExceptionManager ex)
             {
@@ -310,9 +308,7 @@ namespace PrisaLix.Business.Jumun
             {
                 SimpleMasterProvider SimpleMasterProvider = new SimpleMasterProvider(null);
 
-                Collection<SimpleMasterEntity> oOrderMasterCollection = SimpleMasterProvider.GetCollection(pDataTable);
-
-                return oOrderMasterCollection;
+                return SimpleMasterProvider.GetCollection(pDataTable);
             }
             catch (ExceptionManager ex)
             {
