@@ -62,9 +62,6 @@ namespace PrisaLix.Business.Jumun
 
                         SimpleMasterProvider SimpleMasterProvider = new SimpleMasterProvider(oDBManager);
                         SimpleDetailProvider SimpleDetailProvider = new SimpleDetailProvider(oDBManager);
-                        // Constructed on the transaction's connection but not called in this
-                        // method.
-                        GoodsPryProvider GoodsPryProvider = new GoodsPryProvider(oDBManager);
 
                         dt = SimpleMasterProvider.Insert(pSimpleMasterEntity);
 
@@ -145,7 +142,6 @@ namespace PrisaLix.Business.Jumun
 
                         SimpleMasterProvider SimpleMasterProvider = new SimpleMasterProvider(oDBManager);
                         SimpleDetailProvider SimpleDetailProvider = new SimpleDetailProvider(oDBManager);
-                        GoodsPryProvider GoodsPryProvider = new GoodsPryProvider(oDBManager);
 
                         dt = SimpleMasterProvider.Update(pSimpleMasterEntity);
 
