@@ -334,8 +334,8 @@ namespace PrisaLix.UI.Management.Menu
             {
                 // The handle is a grid row handle, so it follows the view's MenuOd sort and the
                 // current parent filter.
-                DataRow yrEach = _gvList.GetDataRow(nRowHandle);
-                MenuEntity pMenuEntity = new MenuBusiness().GetEntity(yrEach);
+                DataRow pDataRow = _gvList.GetDataRow(nRowHandle);
+                MenuEntity pMenuEntity = new MenuBusiness().GetEntity(pDataRow);
 
                 this.ShowInputControl(pMenuEntity);
             }
