@@ -119,22 +119,22 @@ namespace PrisaLix.UI.Management.Menu
                     // Save and Cancel resolve to false whatever the stored flag is, since both
                     // branches of the conditional are false. Every other button copies its flag
                     // unchanged.
-                    ButtonSetting pNoneMenuSettingEntity = new ButtonSetting();
-                    pNoneMenuSettingEntity.UseYNExportButton = _pMenuSettingEntity.UseExportYn;
-                    pNoneMenuSettingEntity.UseYNImportButton = _pMenuSettingEntity.UseImportYn;
-                    pNoneMenuSettingEntity.UseYNSendMailButton = _pMenuSettingEntity.UseSendMailYn;
-                    pNoneMenuSettingEntity.UseYNPrintPreviewButton = _pMenuSettingEntity.UsePrintPreviewYn;
-                    pNoneMenuSettingEntity.UseYNPrintButton = _pMenuSettingEntity.UsePrintYn;
-                    pNoneMenuSettingEntity.UseYNSelectAllButton = _pMenuSettingEntity.UseSelectAllYn;
-                    pNoneMenuSettingEntity.UseYNUnselectAllButton = _pMenuSettingEntity.UseUnselectAllYn;
-                    pNoneMenuSettingEntity.UseYNInsertButton = _pMenuSettingEntity.UseInsertYn;
-                    pNoneMenuSettingEntity.UseYNUpdateButton = _pMenuSettingEntity.UseUpdateYn;
-                    pNoneMenuSettingEntity.UseYNDeleteButton = _pMenuSettingEntity.UseDeleteYn;
-                    pNoneMenuSettingEntity.UseYNSaveButton = (_pMenuSettingEntity.UseSaveYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pNoneMenuSettingEntity.UseYNCancelButton = (_pMenuSettingEntity.UseCancelYn == DataConvert.GetIntToYN(0)) ? false : false;   
-                    pNoneMenuSettingEntity.UseYNSearchButton = _pMenuSettingEntity.UseSearchYn;
+                    ButtonSetting pNoneButtonSetting = new ButtonSetting();
+                    pNoneButtonSetting.UseYNExportButton = _pMenuSettingEntity.UseExportYn;
+                    pNoneButtonSetting.UseYNImportButton = _pMenuSettingEntity.UseImportYn;
+                    pNoneButtonSetting.UseYNSendMailButton = _pMenuSettingEntity.UseSendMailYn;
+                    pNoneButtonSetting.UseYNPrintPreviewButton = _pMenuSettingEntity.UsePrintPreviewYn;
+                    pNoneButtonSetting.UseYNPrintButton = _pMenuSettingEntity.UsePrintYn;
+                    pNoneButtonSetting.UseYNSelectAllButton = _pMenuSettingEntity.UseSelectAllYn;
+                    pNoneButtonSetting.UseYNUnselectAllButton = _pMenuSettingEntity.UseUnselectAllYn;
+                    pNoneButtonSetting.UseYNInsertButton = _pMenuSettingEntity.UseInsertYn;
+                    pNoneButtonSetting.UseYNUpdateButton = _pMenuSettingEntity.UseUpdateYn;
+                    pNoneButtonSetting.UseYNDeleteButton = _pMenuSettingEntity.UseDeleteYn;
+                    pNoneButtonSetting.UseYNSaveButton = (_pMenuSettingEntity.UseSaveYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pNoneButtonSetting.UseYNCancelButton = (_pMenuSettingEntity.UseCancelYn == DataConvert.GetIntToYN(0)) ? false : false;   
+                    pNoneButtonSetting.UseYNSearchButton = _pMenuSettingEntity.UseSearchYn;
 
-                    this.MainForm.SetButtonSetting(pNoneMenuSettingEntity);
+                    this.MainForm.SetButtonSetting(pNoneButtonSetting);
 
                     break;
 
@@ -142,22 +142,22 @@ namespace PrisaLix.UI.Management.Menu
                 // previous mode left them, so View must follow a mode that has already set them.
                 case WorkMode.View:
                     // View ignores the per-menu flags: every button is on except Save and Cancel.
-                    ButtonSetting pViewMenuSettingEntity = new ButtonSetting();
-                    pViewMenuSettingEntity.UseYNExportButton = true;
-                    pViewMenuSettingEntity.UseYNImportButton = true;
-                    pViewMenuSettingEntity.UseYNSendMailButton = true;
-                    pViewMenuSettingEntity.UseYNPrintPreviewButton = true;
-                    pViewMenuSettingEntity.UseYNPrintButton = true;
-                    pViewMenuSettingEntity.UseYNSelectAllButton = true;
-                    pViewMenuSettingEntity.UseYNUnselectAllButton = true;
-                    pViewMenuSettingEntity.UseYNInsertButton = true;
-                    pViewMenuSettingEntity.UseYNUpdateButton = true;
-                    pViewMenuSettingEntity.UseYNDeleteButton = true;
-                    pViewMenuSettingEntity.UseYNSaveButton = false;
-                    pViewMenuSettingEntity.UseYNCancelButton = false;
-                    pViewMenuSettingEntity.UseYNSearchButton = true;
+                    ButtonSetting pViewButtonSetting = new ButtonSetting();
+                    pViewButtonSetting.UseYNExportButton = true;
+                    pViewButtonSetting.UseYNImportButton = true;
+                    pViewButtonSetting.UseYNSendMailButton = true;
+                    pViewButtonSetting.UseYNPrintPreviewButton = true;
+                    pViewButtonSetting.UseYNPrintButton = true;
+                    pViewButtonSetting.UseYNSelectAllButton = true;
+                    pViewButtonSetting.UseYNUnselectAllButton = true;
+                    pViewButtonSetting.UseYNInsertButton = true;
+                    pViewButtonSetting.UseYNUpdateButton = true;
+                    pViewButtonSetting.UseYNDeleteButton = true;
+                    pViewButtonSetting.UseYNSaveButton = false;
+                    pViewButtonSetting.UseYNCancelButton = false;
+                    pViewButtonSetting.UseYNSearchButton = true;
 
-                    this.MainForm.SetButtonSetting(pViewMenuSettingEntity);
+                    this.MainForm.SetButtonSetting(pViewButtonSetting);
 
                     break;
 
@@ -201,22 +201,22 @@ namespace PrisaLix.UI.Management.Menu
 
                     // Every button except Save and Cancel resolves to false, since both branches
                     // are false. Save and Cancel come from the menu's stored flags.
-                    ButtonSetting pInsertMenuSettingEntity = new ButtonSetting();
-                    pInsertMenuSettingEntity.UseYNExportButton = (_pMenuSettingEntity.UseExportYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pInsertMenuSettingEntity.UseYNImportButton = (_pMenuSettingEntity.UseImportYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pInsertMenuSettingEntity.UseYNSendMailButton = (_pMenuSettingEntity.UseSendMailYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pInsertMenuSettingEntity.UseYNPrintPreviewButton = (_pMenuSettingEntity.UsePrintPreviewYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pInsertMenuSettingEntity.UseYNPrintButton = (_pMenuSettingEntity.UsePrintYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pInsertMenuSettingEntity.UseYNSelectAllButton = (_pMenuSettingEntity.UseSelectAllYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pInsertMenuSettingEntity.UseYNUnselectAllButton = (_pMenuSettingEntity.UseUnselectAllYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pInsertMenuSettingEntity.UseYNInsertButton = (_pMenuSettingEntity.UseInsertYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pInsertMenuSettingEntity.UseYNUpdateButton = (_pMenuSettingEntity.UseUpdateYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pInsertMenuSettingEntity.UseYNDeleteButton = (_pMenuSettingEntity.UseDeleteYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pInsertMenuSettingEntity.UseYNSaveButton = _pMenuSettingEntity.UseSaveYn;
-                    pInsertMenuSettingEntity.UseYNCancelButton = _pMenuSettingEntity.UseCancelYn;
-                    pInsertMenuSettingEntity.UseYNSearchButton = (_pMenuSettingEntity.UseSearchYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    ButtonSetting pInsertButtonSetting = new ButtonSetting();
+                    pInsertButtonSetting.UseYNExportButton = (_pMenuSettingEntity.UseExportYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pInsertButtonSetting.UseYNImportButton = (_pMenuSettingEntity.UseImportYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pInsertButtonSetting.UseYNSendMailButton = (_pMenuSettingEntity.UseSendMailYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pInsertButtonSetting.UseYNPrintPreviewButton = (_pMenuSettingEntity.UsePrintPreviewYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pInsertButtonSetting.UseYNPrintButton = (_pMenuSettingEntity.UsePrintYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pInsertButtonSetting.UseYNSelectAllButton = (_pMenuSettingEntity.UseSelectAllYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pInsertButtonSetting.UseYNUnselectAllButton = (_pMenuSettingEntity.UseUnselectAllYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pInsertButtonSetting.UseYNInsertButton = (_pMenuSettingEntity.UseInsertYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pInsertButtonSetting.UseYNUpdateButton = (_pMenuSettingEntity.UseUpdateYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pInsertButtonSetting.UseYNDeleteButton = (_pMenuSettingEntity.UseDeleteYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pInsertButtonSetting.UseYNSaveButton = _pMenuSettingEntity.UseSaveYn;
+                    pInsertButtonSetting.UseYNCancelButton = _pMenuSettingEntity.UseCancelYn;
+                    pInsertButtonSetting.UseYNSearchButton = (_pMenuSettingEntity.UseSearchYn == DataConvert.GetIntToYN(0)) ? false : false;
 
-                    this.MainForm.SetButtonSetting(pInsertMenuSettingEntity);
+                    this.MainForm.SetButtonSetting(pInsertButtonSetting);
 
                     break;
 
@@ -255,22 +255,22 @@ namespace PrisaLix.UI.Management.Menu
                     _xdteDateTimeUpdated.UseReadOnly = true;
                     _xtUpdatorAccount.UseReadOnly = true;
 
-                    ButtonSetting pUpdateMenuSettingEntity = new ButtonSetting();
-                    pUpdateMenuSettingEntity.UseYNExportButton = (_pMenuSettingEntity.UseExportYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pUpdateMenuSettingEntity.UseYNImportButton = (_pMenuSettingEntity.UseImportYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pUpdateMenuSettingEntity.UseYNSendMailButton = (_pMenuSettingEntity.UseSendMailYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pUpdateMenuSettingEntity.UseYNPrintPreviewButton = (_pMenuSettingEntity.UsePrintPreviewYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pUpdateMenuSettingEntity.UseYNPrintButton = (_pMenuSettingEntity.UsePrintYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pUpdateMenuSettingEntity.UseYNSelectAllButton = (_pMenuSettingEntity.UseSelectAllYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pUpdateMenuSettingEntity.UseYNUnselectAllButton = (_pMenuSettingEntity.UseUnselectAllYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pUpdateMenuSettingEntity.UseYNInsertButton = (_pMenuSettingEntity.UseInsertYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pUpdateMenuSettingEntity.UseYNUpdateButton = (_pMenuSettingEntity.UseUpdateYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pUpdateMenuSettingEntity.UseYNDeleteButton = (_pMenuSettingEntity.UseDeleteYn == DataConvert.GetIntToYN(0)) ? false : false;
-                    pUpdateMenuSettingEntity.UseYNSaveButton = _pMenuSettingEntity.UseSaveYn;
-                    pUpdateMenuSettingEntity.UseYNCancelButton = _pMenuSettingEntity.UseCancelYn;
-                    pUpdateMenuSettingEntity.UseYNSearchButton = (_pMenuSettingEntity.UseSearchYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    ButtonSetting pUpdateButtonSetting = new ButtonSetting();
+                    pUpdateButtonSetting.UseYNExportButton = (_pMenuSettingEntity.UseExportYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pUpdateButtonSetting.UseYNImportButton = (_pMenuSettingEntity.UseImportYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pUpdateButtonSetting.UseYNSendMailButton = (_pMenuSettingEntity.UseSendMailYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pUpdateButtonSetting.UseYNPrintPreviewButton = (_pMenuSettingEntity.UsePrintPreviewYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pUpdateButtonSetting.UseYNPrintButton = (_pMenuSettingEntity.UsePrintYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pUpdateButtonSetting.UseYNSelectAllButton = (_pMenuSettingEntity.UseSelectAllYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pUpdateButtonSetting.UseYNUnselectAllButton = (_pMenuSettingEntity.UseUnselectAllYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pUpdateButtonSetting.UseYNInsertButton = (_pMenuSettingEntity.UseInsertYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pUpdateButtonSetting.UseYNUpdateButton = (_pMenuSettingEntity.UseUpdateYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pUpdateButtonSetting.UseYNDeleteButton = (_pMenuSettingEntity.UseDeleteYn == DataConvert.GetIntToYN(0)) ? false : false;
+                    pUpdateButtonSetting.UseYNSaveButton = _pMenuSettingEntity.UseSaveYn;
+                    pUpdateButtonSetting.UseYNCancelButton = _pMenuSettingEntity.UseCancelYn;
+                    pUpdateButtonSetting.UseYNSearchButton = (_pMenuSettingEntity.UseSearchYn == DataConvert.GetIntToYN(0)) ? false : false;
 
-                    this.MainForm.SetButtonSetting(pUpdateMenuSettingEntity);
+                    this.MainForm.SetButtonSetting(pUpdateButtonSetting);
 
                     break;
             }
