@@ -401,7 +401,7 @@ namespace PrisaLix.UI.Management.Menu
         #region 저장
         private void Form_SaveButtonClicked(object pSender, EventArgs pEventArgs)
         {
-            DataRow mMenuTreeDataRow = null;
+            DataRow pMenuTreeDataRow = null;
 
             try
             {
@@ -476,15 +476,15 @@ namespace PrisaLix.UI.Management.Menu
                                 this.UpdateListCount();
 
                                 // MenuTree 추가
-                                mMenuTreeDataRow = this._mtMenu.List.NewRow();
+                                pMenuTreeDataRow = this._mtMenu.List.NewRow();
                                 // The tree table is filled by position from the first columns of
                                 // the returned row, so the tree's columns must be a leading prefix
                                 // in the same order.
                                 for (int i = 0; i < this._mtMenu.List.Columns.Count; i++)
                                 {
-                                    mMenuTreeDataRow[i] = pDataRow[i];
+                                    pMenuTreeDataRow[i] = pDataRow[i];
                                 }
-                                this._mtMenu.List.Rows.Add(mMenuTreeDataRow);
+                                this._mtMenu.List.Rows.Add(pMenuTreeDataRow);
 
                                 //　선택된 Node를 펼침.
                                 if (this._mtMenu.FocusedNode != null)
@@ -515,10 +515,10 @@ namespace PrisaLix.UI.Management.Menu
                                 }
 
                                 // MenuTree 갱신
-                                mMenuTreeDataRow = this._mtMenu.List.Rows.Find(pUpdateDataRow["MenuCd"]);
+                                pMenuTreeDataRow = this._mtMenu.List.Rows.Find(pUpdateDataRow["MenuCd"]);
                                 for (int i = 0; i < this._mtMenu.List.Columns.Count; i++)
                                 {
-                                    mMenuTreeDataRow[i] = pUpdateDataRow[i];
+                                    pMenuTreeDataRow[i] = pUpdateDataRow[i];
                                 }
                             }
                             break;
