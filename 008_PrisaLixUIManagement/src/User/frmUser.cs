@@ -271,10 +271,10 @@ namespace PrisaLix.UI.Management.User
             {
                 // The handle is read before the row is removed, because removal moves the grid's
                 // focus.
-                var dqFocusedRow  = _gvcList.GetFocusedDataRow();
+                var drFocusedRow  = _gvcList.GetFocusedDataRow();
                 var nRowHandle    = _gvcList.FocusedRowHandle;
 
-                if (dqFocusedRow == null)
+                if (drFocusedRow == null)
                 {
                     DevExpressManager.ShowInformationMessage("삭제할 자료가 없습니다.");
 
@@ -289,15 +289,15 @@ namespace PrisaLix.UI.Management.User
 
                 // The entity is built from the focused row only to get its UserCd for the delete
                 // call.
-                var entPgm = new UserBusiness().GetEntity(dqFocusedRow);
+                var entUser = new UserBusiness().GetEntity(drFocusedRow);
 
                 // The server delete runs before the local row is removed. If it throws, the catch
                 // shows the error and the row stays in the grid.
-                new UserBusiness().Delete(entPgm.UserCd);
+                new UserBusiness().Delete(entUser.UserCd);
 
                 // Removing the row from the bound table also removes it from the grid, so the grid
                 // and _dtList stay in step without a new search.
-                _dtList.Rows.Remove(dqFocusedRow);
+                _dtList.Rows.Remove(drFocusedRow);
 
                 // Clamps the old handle to the rows that remain. The row that followed the deleted
                 // one takes its place; deleting the last row moves focus to the new last row. For
@@ -343,10 +343,10 @@ namespace PrisaLix.UI.Management.User
                                 // row.
                                 if (sourceTable == null || sourceTable.Rows.Count == 0) return;
 
-                                var dqSourceRow     = sourceTable.Rows[0];
+                                var drSourceRow     = sourceTable.Rows[0];
 
                                 // 입력된 데이타
-                                this.ShowInputControl(new UserBusiness().GetEntity(dqSourceRow));
+                                this.ShowInputControl(new UserBusiness().GetEntity(drSourceRow));
 
                                 if (_dtList == null)
                                 {
@@ -359,20 +359,20 @@ namespace PrisaLix.UI.Management.User
                                     DevExpressManager.BindGridControl(_gccList, _gvcList, _dtList);
                                 }
 
-                                var nqTargetRow     = _dtList.NewRow();
+                                var drTargetRow     = _dtList.NewRow();
 
                                 // 행 복사
                                 for (int nColumn = 0; nColumn < sourceTable.Columns.Count; nColumn++)
                                 {
-                                    nqTargetRow[nColumn] = dqSourceRow[nColumn];
+                                    drTargetRow[nColumn] = drSourceRow[nColumn];
                                 }
 
-                                _dtList.Rows.Add(nqTargetRow);
+                                _dtList.Rows.Add(drTargetRow);
 
                                 // IndexOf gives the data source index, or -1 if the row is not in
                                 // the table. GetRowHandle then turns that index into a grid
                                 // handle, which can differ from the index when the grid is sorted.
-                                int nRow = _dtList.Rows.IndexOf(nqTargetRow);
+                                int nRow = _dtList.Rows.IndexOf(drTargetRow);
 
                                 if (nRow > -1)
                                 {
@@ -403,20 +403,20 @@ namespace PrisaLix.UI.Management.User
 
                                 if (sourceTable == null || sourceTable.Rows.Count == 0) return;
 
-                                var dqSourceRow   = sourceTable.Rows[0];
+                                var drSourceRow   = sourceTable.Rows[0];
 
-                                this.ShowInputControl(new UserBusiness().GetEntity(dqSourceRow));
+                                this.ShowInputControl(new UserBusiness().GetEntity(drSourceRow));
 
                                 // The row to overwrite is the one focused when Update began. The
                                 // grid is disabled in Update mode, so focus cannot move through
                                 // the grid in the meantime.
-                                var dqTargetRow = _gvcList.GetDataRow(_gvcList.FocusedRowHandle);
+                                var drTargetRow = _gvcList.GetDataRow(_gvcList.FocusedRowHandle);
 
 
                                 // 행 복사
                                 for (int nColumn = 0; nColumn < sourceTable.Columns.Count; nColumn++)
                                 {
-                                    dqTargetRow[nColumn] = dqSourceRow[nColumn];
+                                    drTargetRow[nColumn] = drSourceRow[nColumn];
                                 }
 
                                 break;
@@ -1188,9 +1188,9 @@ namespace PrisaLix.UI.Management.User
             }
             else
             {
-                var dqFocusedRow           = _gvcList.GetDataRow(nRowHandle);
+                var drFocusedRow           = _gvcList.GetDataRow(nRowHandle);
 
-                var entUser                = new UserBusiness().GetEntity(dqFocusedRow);
+                var entUser                = new UserBusiness().GetEntity(drFocusedRow);
 
                 this.ShowInputControl(entUser);
             }
