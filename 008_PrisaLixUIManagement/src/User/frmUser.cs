@@ -814,14 +814,14 @@ namespace PrisaLix.UI.Management.User
             // Sets up the grid view before the columns are added.
             DevExpressManager.SetGridView(_gvcList, "_gvcList", true, false, false, DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.RowSelect, false, false, true);
 
-            var richeditorImage                   = new RepositoryItemImageComboBox();
+            var imageComboEditor                  = new RepositoryItemImageComboBox();
 
             // Code group 1 is the same group used by both user type combos in the designer
             // (UseCodeGroupID = 1), so the grid shows UserSn the same way the combos do.
             var codeTable                         = new CodeBusiness().Search(1);
 
             // The image combo editor maps UserSn values to the entries in the code table.
-            DevExpressManager.SetInPlaceEditor(richeditorImage, "UserSn", codeTable);
+            DevExpressManager.SetInPlaceEditor(imageComboEditor, "UserSn", codeTable);
 
             // Field names must match the column names of the table returned by
             // UserBusiness.Search, or the columns stay empty.
@@ -833,7 +833,7 @@ namespace PrisaLix.UI.Management.User
             _gvcList.Columns.Add(DevExpressManager.GetGridColumn("약국전화번호"     , "PryTelNo"      , DevExpress.Data.UnboundColumnType.String  , 114  , DevExpress.Utils.HorzAlignment.Near  , sortOrder:5, allowEdit: true));
             _gvcList.Columns.Add(DevExpressManager.GetGridColumn("이름"           , "UserNm"     , DevExpress.Data.UnboundColumnType.String  , 57  , DevExpress.Utils.HorzAlignment.Near  , sortOrder:6, allowEdit: true));
             _gvcList.Columns.Add(DevExpressManager.GetGridColumn("아이디"         , "UserId"     , DevExpress.Data.UnboundColumnType.String  , 73 , DevExpress.Utils.HorzAlignment.Near  , sortOrder:7, allowEdit: true));
-            _gvcList.Columns.Add(DevExpressManager.GetGridColumn("종류"          , "UserSn"      , DevExpress.Data.UnboundColumnType.Integer , 45 , DevExpress.Utils.HorzAlignment.Center, sortOrder:8, allowEdit: true,   inPlaceEditor: richeditorImage));
+            _gvcList.Columns.Add(DevExpressManager.GetGridColumn("종류"          , "UserSn"      , DevExpress.Data.UnboundColumnType.Integer , 45 , DevExpress.Utils.HorzAlignment.Center, sortOrder:8, allowEdit: true,   inPlaceEditor: imageComboEditor));
             _gvcList.Columns.Add(DevExpressManager.GetGridColumn("핸드폰"           , "SelNo"      , DevExpress.Data.UnboundColumnType.String  , 114 , DevExpress.Utils.HorzAlignment.Near  , sortOrder:9, allowEdit: true));
             _gvcList.Columns.Add(DevExpressManager.GetGridColumn("이메일"          , "Email"      , DevExpress.Data.UnboundColumnType.String  , 100 , DevExpress.Utils.HorzAlignment.Near  , sortOrder:10, allowEdit: false));
             _gvcList.Columns.Add(DevExpressManager.GetGridColumn("메모"           , "Mm"         , DevExpress.Data.UnboundColumnType.String  , 100 , DevExpress.Utils.HorzAlignment.Near  , sortOrder:11, allowEdit: false));
