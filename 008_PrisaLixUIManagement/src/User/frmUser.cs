@@ -41,9 +41,9 @@ namespace PrisaLix.UI.Management.User
         {
             InitializeComponent();
 
-            ((Form)this).Load += new EventHandler(this.Form_Load);
-            ((Form)this).Activated += new EventHandler(this.Form_Activated);
-            ((Form)this).FormClosing += new FormClosingEventHandler(this.Form_Closing);
+            this.Load += new EventHandler(this.Form_Load);
+            this.Activated += new EventHandler(this.Form_Activated);
+            this.FormClosing += new FormClosingEventHandler(this.Form_Closing);
         }
 
         /// <summary>Load</summary>
