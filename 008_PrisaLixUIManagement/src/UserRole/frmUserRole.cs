@@ -369,9 +369,9 @@ namespace PrisaLix.UI.Management.UserRole
             // Called from the worker thread too, so the work is re-run on the UI thread.
             if(InvokeRequired)
             {
-                var workMode = new SetWorkModeDelegate(SetWorkMode);
+                var setWorkModeDelegate = new SetWorkModeDelegate(SetWorkMode);
 
-                Invoke(workMode, new object[] {pWorkMode});
+                Invoke(setWorkModeDelegate, new object[] {pWorkMode});
             }
             else
             {
