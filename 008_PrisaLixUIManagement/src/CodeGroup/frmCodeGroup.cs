@@ -1047,8 +1047,8 @@ namespace PrisaLix.UI.Management.CodeGroup
         {
             if (this.InvokeRequired)
             {
-                SetWorkModeDelegate infoDelegate = new SetWorkModeDelegate(SetWorkMode);
-                this.Invoke(infoDelegate, new object[] { pWorkMode });
+                SetWorkModeDelegate setWorkModeDelegate = new SetWorkModeDelegate(SetWorkMode);
+                this.Invoke(setWorkModeDelegate, new object[] { pWorkMode });
                 return;
             }
 
@@ -1351,8 +1351,8 @@ namespace PrisaLix.UI.Management.CodeGroup
             // it marshals to the UI thread before it touches any grid.
             if (this.InvokeRequired)
             {
-                UpdateFocusedRowDelegate infoDelegate = new UpdateFocusedRowDelegate(UpdateFocusedParentRow);
-                this.Invoke(infoDelegate, new object[] { nRowHandle });
+                UpdateFocusedRowDelegate updateFocusedRowDelegate = new UpdateFocusedRowDelegate(UpdateFocusedParentRow);
+                this.Invoke(updateFocusedRowDelegate, new object[] { nRowHandle });
                 return;
             }
 
