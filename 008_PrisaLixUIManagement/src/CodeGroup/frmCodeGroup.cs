@@ -726,7 +726,7 @@ namespace PrisaLix.UI.Management.CodeGroup
             try
             {
                 UpdateChildListCount();
-                UpdateChildListTotalSummuary();
+                UpdateChildListTotalSummary();
             }
             catch (Exception ex)
             {
@@ -1384,7 +1384,7 @@ namespace PrisaLix.UI.Management.CodeGroup
 
             DevExpressManager.BindGridControl(_gcChildList, _gvChildList, _dtChild);
             UpdateChildListCount();
-            UpdateChildListTotalSummuary();
+            UpdateChildListTotalSummary();
         }
 
         /// <summary>
@@ -1494,7 +1494,7 @@ namespace PrisaLix.UI.Management.CodeGroup
         /// <summary>
         /// Total 계산되는 값들 설정
         /// </summary>
-        private void UpdateChildListTotalSummuary()
+        private void UpdateChildListTotalSummary()
         {
 
         }
