@@ -351,10 +351,10 @@ namespace PrisaLix.UI.Management.CodeGroup
         {
             try
             {
-                DataRow drFoucsed = _gvParentList.GetFocusedDataRow();
+                DataRow drFocused = _gvParentList.GetFocusedDataRow();
                 int nRowHandle = _gvParentList.FocusedRowHandle;
 
-                if (drFoucsed == null)
+                if (drFocused == null)
                 {
                     DevExpressManager.ShowInformationMessage("삭제할 자료가 없습니다.");
                     return;
@@ -365,10 +365,10 @@ namespace PrisaLix.UI.Management.CodeGroup
 
                 // The row is deleted on the server before it is removed from the local table. If
                 // the server call throws, the row stays visible.
-                CodeGroupEntity pMstEntity = new CodeGroupBusiness().GetEntity(drFoucsed);
+                CodeGroupEntity pMstEntity = new CodeGroupBusiness().GetEntity(drFocused);
                 new CodeGroupBusiness().Delete(pMstEntity.CodeGroupCd);
 
-                _dtParent.Rows.Remove(drFoucsed);
+                _dtParent.Rows.Remove(drFocused);
 
                 // The old handle is clamped into the new row range. For example, with 3 rows and
                 // the last one (handle 2) deleted, 2 rows remain and the handle becomes min(2, 1)
