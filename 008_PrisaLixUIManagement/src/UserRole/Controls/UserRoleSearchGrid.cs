@@ -70,10 +70,10 @@ namespace PrisaLix.UI.Management.UserRole.Controls
             // roles show unticked.
             if (_iUserCd > 0)
             {
-                System.Data.DataTable dt2 = new UserRoleBusiness().Search(_iUserCd);
-                if (dt2 != null && dt2.Rows.Count > 0)
+                System.Data.DataTable dtUserRole = new UserRoleBusiness().Search(_iUserCd);
+                if (dtUserRole != null && dtUserRole.Rows.Count > 0)
                 {
-                    SetRoles(dt, dt2);
+                    SetRoles(dt, dtUserRole);
                 }
             }
 
