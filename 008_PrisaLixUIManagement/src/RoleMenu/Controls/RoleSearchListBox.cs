@@ -49,10 +49,10 @@ namespace PrisaLix.UI.Management.RoleMenu.Controls
             // An empty or null result leaves the list as the base FillList left it, and nothing
             // gets selected.
             if (dt == null || dt.Rows.Count == 0) return;
-            DataRowCollection dr = dt.Rows;
-            for (int i = 0; i < dr.Count; i++)
+            DataRowCollection drcRoles = dt.Rows;
+            for (int i = 0; i < drcRoles.Count; i++)
             {
-                AddValue((int)dr[i]["RoleCd"], dr[i]["RoleNm"] as string);
+                AddValue((int)drcRoles[i]["RoleCd"], drcRoles[i]["RoleNm"] as string);
             }
             // Selecting the first key means a role is always chosen whenever at least one result
             // exists.
