@@ -189,34 +189,34 @@ namespace PrisaLix.UI.Management.RoleMenu.Controls
         /// </summary>
         private List<int> SetMenuDataTable(DataTable dtMenu, DataTable dtRoleMenu)
         {
-            DataRowCollection drMenu = dtMenu.Rows;
-            DataRowCollection drRoleMenu = dtRoleMenu.Rows;
+            DataRowCollection drcMenu = dtMenu.Rows;
+            DataRowCollection drcRoleMenu = dtRoleMenu.Rows;
             int iMenuCd;
             List<int> oList = new List<int>();
-            for (int i = 0; i < drRoleMenu.Count; i++)
+            for (int i = 0; i < drcRoleMenu.Count; i++)
             {
-                iMenuCd = (int)drRoleMenu[i]["MenuCd"];
+                iMenuCd = (int)drcRoleMenu[i]["MenuCd"];
                 // The code is added even when no matching menu row exists, so the returned list
                 // may hold codes that are not in the tree.
                 oList.Add(iMenuCd);
                 // Find returns null for a menu code that is missing from the menu table; that
                 // row's permissions are then skipped.
-                DataRow dr = drMenu.Find(iMenuCd);
+                DataRow dr = drcMenu.Find(iMenuCd);
                 if (dr != null)
                 {
-                    dr["UseExportYn"] = drRoleMenu[i]["UseExportYn"];
-                    dr["UseImportYn"] = drRoleMenu[i]["UseImportYn"];
-                    dr["UseSendMailYn"] = drRoleMenu[i]["UseSendMailYn"];
-                    dr["UsePrintPreviewYn"] = drRoleMenu[i]["UsePrintPreviewYn"];
-                    dr["UsePrintYn"] = drRoleMenu[i]["UsePrintYn"];
-                    dr["UseSelectAllYn"] = drRoleMenu[i]["UseSelectAllYn"];
-                    dr["UseUnselectAllYn"] = drRoleMenu[i]["UseUnselectAllYn"];
-                    dr["UseInsertYn"] = drRoleMenu[i]["UseInsertYn"];
-                    dr["UseUpdateYn"] = drRoleMenu[i]["UseUpdateYn"];
-                    dr["UseDeleteYn"] = drRoleMenu[i]["UseDeleteYn"];
-                    dr["UseSaveYn"] = drRoleMenu[i]["UseSaveYn"];
-                    dr["UseCancelYn"] = drRoleMenu[i]["UseCancelYn"];
-                    dr["UseSearchYn"] = drRoleMenu[i]["UseSearchYn"];
+                    dr["UseExportYn"] = drcRoleMenu[i]["UseExportYn"];
+                    dr["UseImportYn"] = drcRoleMenu[i]["UseImportYn"];
+                    dr["UseSendMailYn"] = drcRoleMenu[i]["UseSendMailYn"];
+                    dr["UsePrintPreviewYn"] = drcRoleMenu[i]["UsePrintPreviewYn"];
+                    dr["UsePrintYn"] = drcRoleMenu[i]["UsePrintYn"];
+                    dr["UseSelectAllYn"] = drcRoleMenu[i]["UseSelectAllYn"];
+                    dr["UseUnselectAllYn"] = drcRoleMenu[i]["UseUnselectAllYn"];
+                    dr["UseInsertYn"] = drcRoleMenu[i]["UseInsertYn"];
+                    dr["UseUpdateYn"] = drcRoleMenu[i]["UseUpdateYn"];
+                    dr["UseDeleteYn"] = drcRoleMenu[i]["UseDeleteYn"];
+                    dr["UseSaveYn"] = drcRoleMenu[i]["UseSaveYn"];
+                    dr["UseCancelYn"] = drcRoleMenu[i]["UseCancelYn"];
+                    dr["UseSearchYn"] = drcRoleMenu[i]["UseSearchYn"];
                 }
             }
             return oList;
