@@ -1620,8 +1620,7 @@ namespace PrisaLix.UI.Jumun.Simple
                     }
 
                     pNewDataRow = dtResult1.Rows[0];
-                    OrderMasterEntity pOrderMasterEntity = new OrderMasterEntity();
-                    pOrderMasterEntity = new OrderMasterBusiness().GetEntity(pNewDataRow);
+                    OrderMasterEntity pOrderMasterEntity = new OrderMasterBusiness().GetEntity(pNewDataRow);
 
                     TextMessage pTextMessage = new TextMessage();
                     // The notice is sent only after its order row has been saved and read back, so
