@@ -495,8 +495,8 @@ namespace PrisaLix.UI.Jumun.Order
 
                             // The text notice is sent only after the insert has returned a row,
                             // using the stored order rather than the form input.
-                            TextMessage Text = new TextMessage();
-                            Text.OrderMasterTextMessageSend(new OrderMasterBusiness().GetEntity(dr), this.MainForm.UserEntity);
+                            TextMessage pTextMessage = new TextMessage();
+                            pTextMessage.OrderMasterTextMessageSend(new OrderMasterBusiness().GetEntity(dr), this.MainForm.UserEntity);
 
                             // If no search has run yet, the master table is created from the
                             // insert result's schema and bound to the grid, so the new row has
