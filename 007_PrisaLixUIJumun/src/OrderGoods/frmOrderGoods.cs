@@ -573,8 +573,8 @@ namespace PrisaLix.UI.Jumun.OrderGoods
             // columns that the business layer returns.
             _gvcList.SetGridView("_gvcList", true, false, false, GridMultiSelectMode.RowSelect, false, false, true);
 
-            RepositoryItemCheckEdit pRepositoryItemLookUpEdit0 = new RepositoryItemCheckEdit();
-            DevExpressManager.SetInPlaceEditor(pRepositoryItemLookUpEdit0, "ChkYn");
+            RepositoryItemCheckEdit pRepositoryItemCheckEdit = new RepositoryItemCheckEdit();
+            DevExpressManager.SetInPlaceEditor(pRepositoryItemCheckEdit, "ChkYn");
 
             RepositoryItemImageComboBox pRepositoryItemImageComboBox = new RepositoryItemImageComboBox();
             pRepositoryItemImageComboBox.CloseUpKey = new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.Space);
@@ -595,7 +595,7 @@ namespace PrisaLix.UI.Jumun.OrderGoods
             _gvcList.Columns.Add(DevExpressManager.GetGridColumn("사업자번호", "BizNo", UnboundColumnType.String, 100, HorzAlignment.Near, false, FormatType.None, null, 0, false));
 
             pGridColumn = null;
-            pGridColumn = DevExpressManager.GetGridColumn("선택", "ChkYn", UnboundColumnType.Boolean, 33, HorzAlignment.Center, true, FormatType.None, null, 1, true, pRepositoryItemLookUpEdit0);
+            pGridColumn = DevExpressManager.GetGridColumn("선택", "ChkYn", UnboundColumnType.Boolean, 33, HorzAlignment.Center, true, FormatType.None, null, 1, true, pRepositoryItemCheckEdit);
             pGridColumn.OptionsColumn.AllowFocus = false;
             _gvcList.Columns.Add(pGridColumn);
 
