@@ -479,14 +479,14 @@ namespace PrisaLix.UI.Jumun.Order
             _gvcMessageList.Columns.Add(DevExpressManager.GetGridColumn("주문코드", "OD_CODE", UnboundColumnType.Integer, 50, HorzAlignment.Far, false, FormatType.None, null, 1, false));
             _gvcMessageList.Columns.Add(DevExpressManager.GetGridColumn("내용", "OM_CONTENT", UnboundColumnType.String, 255, HorzAlignment.Near, false, FormatType.None, null, 2, true, 내용편집2));
             _gvcMessageList.Columns.Add(DevExpressManager.GetGridColumn("등록시간", "OM_REGDATE", UnboundColumnType.DateTime, 130, HorzAlignment.Near, false, FormatType.DateTime, "yyyy-MM-dd HH:mm", 3, false));
-            GridColumn message;
-            message = DevExpressManager.GetGridColumn("등록지점", "OM_TYPE", UnboundColumnType.String, 50, HorzAlignment.Near, false, FormatType.None, null, 4, false);
-            _gvcMessageList.Columns.Add(message);
+            GridColumn pTypeColumn;
+            pTypeColumn = DevExpressManager.GetGridColumn("등록지점", "OM_TYPE", UnboundColumnType.String, 50, HorzAlignment.Near, false, FormatType.None, null, 4, false);
+            _gvcMessageList.Columns.Add(pTypeColumn);
             _gvcMessageList.Columns.Add(DevExpressManager.GetGridColumn("약국읽음여부", "OM_RPYN", UnboundColumnType.String, 35, HorzAlignment.Near, false, FormatType.None, null, 5, false));
             _gvcMessageList.Columns.Add(DevExpressManager.GetGridColumn("약국읽은시간", "OM_RPDATE", UnboundColumnType.DateTime, 50, HorzAlignment.Near, false, FormatType.DateTime, "yyyy-MM-dd HH:mm:ss", 6, false));
-            GridColumn message2;
-            message2 = DevExpressManager.GetGridColumn("읽음", "OM_CPYN", UnboundColumnType.String, 35, HorzAlignment.Near, false, FormatType.None, null, 7, false);
-            _gvcMessageList.Columns.Add(message2);
+            GridColumn pUnreadFlagColumn;
+            pUnreadFlagColumn = DevExpressManager.GetGridColumn("읽음", "OM_CPYN", UnboundColumnType.String, 35, HorzAlignment.Near, false, FormatType.None, null, 7, false);
+            _gvcMessageList.Columns.Add(pUnreadFlagColumn);
             _gvcMessageList.Columns.Add(DevExpressManager.GetGridColumn("읽은시간", "OM_CPDATE", UnboundColumnType.DateTime, 50, HorzAlignment.Near, false, FormatType.DateTime, "yyyy-MM-dd HH:mm:ss", 8, false));
           
             StyleFormatCondition condition3 = new StyleFormatCondition();
@@ -497,7 +497,7 @@ namespace PrisaLix.UI.Jumun.Order
             condition3.Appearance.Options.UseForeColor = true;
             condition3.Appearance.Options.UseBackColor = false;
             condition3.ApplyToRow = true;
-            condition3.Column = message;
+            condition3.Column = pTypeColumn;
             condition3.Condition = FormatConditionEnum.Equal;
             // These values must match the sender text that OrderMessageBusiness returns for the
             // thread. Any other value is drawn uncoloured.
@@ -508,7 +508,7 @@ namespace PrisaLix.UI.Jumun.Order
             condition4.Appearance.Options.UseForeColor = true;
             condition4.Appearance.Options.UseBackColor = false;
             condition4.ApplyToRow = true;
-            condition4.Column = message;
+            condition4.Column = pTypeColumn;
             condition4.Condition = FormatConditionEnum.Equal;
             condition4.Value1 = "약국";
             _gvcMessageList.FormatConditions.AddRange(new StyleFormatCondition[] { condition3, condition4 });
