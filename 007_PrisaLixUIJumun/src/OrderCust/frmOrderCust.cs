@@ -1056,13 +1056,13 @@ namespace PrisaLix.UI.Jumun.OrderCust
                         pe.PRY_CHP = base.MainForm.UserEntity.SelNo.Replace("-", "");
                         pe.PRY_YN = "Y";
 
-                        DataTable orderMaster = new PharmacyBusiness().Insert(pe);
+                        DataTable newPharTable = new PharmacyBusiness().Insert(pe);
                         // If the pharmacy insert returns nothing, the whole send stops before any
                         // order is created.
-                        if (orderMaster == null || orderMaster.Rows.Count == 0) return;
-                        DataRow orderRow = orderMaster.Rows[0];
+                        if (newPharTable == null || newPharTable.Rows.Count == 0) return;
+                        DataRow newPharRow = newPharTable.Rows[0];
 
-                        pPharmacyEntity = new PharmacyBusiness().GetEntity(orderRow);
+                        pPharmacyEntity = new PharmacyBusiness().GetEntity(newPharRow);
                     }
                     else
                     {
