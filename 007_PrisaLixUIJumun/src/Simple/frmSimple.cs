@@ -1525,9 +1525,9 @@ namespace PrisaLix.UI.Jumun.Simple
             if (_dtDetail != null)
             {
                 #region Pharmacy
-                DataTable pPharmacypDataTable = new PharmacyBusiness().Search_BizNo(base.MainForm.UserEntity.PryBizNo);
+                DataTable pPharmacyDataTable = new PharmacyBusiness().Search_BizNo(base.MainForm.UserEntity.PryBizNo);
 
-                if (pPharmacypDataTable == null || pPharmacypDataTable.Rows.Count == 0)
+                if (pPharmacyDataTable == null || pPharmacyDataTable.Rows.Count == 0)
                 {
                     PharmacyEntity pNewPharmacyEntity = new PharmacyEntity();
                     pNewPharmacyEntity.PRY_CODE = 0;
@@ -1550,7 +1550,7 @@ namespace PrisaLix.UI.Jumun.Simple
                 {
                     // 조회
 
-                    DataRow pDataRowPharmacy = pPharmacypDataTable.Rows[0];
+                    DataRow pDataRowPharmacy = pPharmacyDataTable.Rows[0];
                     pPharmacyEntity = new PharmacyBusiness().GetEntity(pDataRowPharmacy);
                 }
                 #endregion
