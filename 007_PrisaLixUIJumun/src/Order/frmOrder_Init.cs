@@ -268,9 +268,9 @@ namespace PrisaLix.UI.Jumun.Order
 
                 // The 읽음 (OM_CPYN) column is held in a local for the unread-cell condition further
                 // down.
-                GridColumn pUnreadFlagCoumn = DevExpressManager.GetGridColumn("읽음", "OM_CPYN", UnboundColumnType.String, 35
+                GridColumn pUnreadFlagColumn = DevExpressManager.GetGridColumn("읽음", "OM_CPYN", UnboundColumnType.String, 35
                                                                                 , HorzAlignment.Near, false, 7, true);
-                _gvcMessageList.Columns.Add(pUnreadFlagCoumn);
+                _gvcMessageList.Columns.Add(pUnreadFlagColumn);
 
                 _gvcMessageList.Columns.Add(DevExpressManager.GetGridColumn("읽은시간", "OM_CPDATE", UnboundColumnType.DateTime, 50
                                                                                 , HorzAlignment.Near, false, FormatType.DateTime, "yyyy-MM-dd HH:mm:ss", 8, false));
@@ -308,7 +308,7 @@ namespace PrisaLix.UI.Jumun.Order
                 pCondition3.Appearance.Options.UseForeColor = true;
                 pCondition3.Appearance.Options.UseBackColor = true;
                 pCondition3.ApplyToRow = false;
-                pCondition3.Column = pUnreadFlagCoumn;
+                pCondition3.Column = pUnreadFlagColumn;
                 pCondition3.Condition = FormatConditionEnum.Equal;
                 pCondition3.Value1 = "N";
 
