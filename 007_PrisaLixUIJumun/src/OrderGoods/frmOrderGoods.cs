@@ -1208,8 +1208,8 @@ namespace PrisaLix.UI.Jumun.OrderGoods
                         DataRow pDataRow = pDataTable_Out.Rows[0];
 
 
-                        TextMessage frmText = new TextMessage();
-                        frmText.OrderMasterTextMessageSend(new OrderMasterBusiness().GetEntity(pDataRow), base.MainForm.UserEntity);
+                        TextMessage pTextMessage = new TextMessage();
+                        pTextMessage.OrderMasterTextMessageSend(new OrderMasterBusiness().GetEntity(pDataRow), base.MainForm.UserEntity);
 
                     }
 
