@@ -241,7 +241,7 @@ namespace PrisaLix.UI.Jumun.Simple
         {
             try
             {
-                if ((DataRow)_gvcMasterList.GetFocusedDataRow() == null)
+                if (_gvcMasterList.GetFocusedDataRow() == null)
                 {
                     DevExpressManager.ShowInformationMessage("수정할 자료가 없습니다.");
                     return;
@@ -270,7 +270,7 @@ namespace PrisaLix.UI.Jumun.Simple
             try
             {
                 #region Setting
-                DataRow _pFocusedDataRow = (DataRow)_gvcMasterList.GetFocusedDataRow();
+                DataRow _pFocusedDataRow = _gvcMasterList.GetFocusedDataRow();
                 nRowHandle = _gvcMasterList.FocusedRowHandle;
 
                 if (_pFocusedDataRow == null)
