@@ -367,10 +367,10 @@ namespace PrisaLix.UI.Jumun.Favorite
                             // The focused handle still points at the row that was being edited,
                             // because the grid is disabled in Update mode and the focus cannot
                             // move.
-                            DataRow pDataRowFucusedList = _gvcList.GetDataRow(_gvcList.FocusedRowHandle);
+                            DataRow pDataRowFocusedList = _gvcList.GetDataRow(_gvcList.FocusedRowHandle);
                             for (Int32 iColumn = 0; iColumn < pDataTableUpdate.Columns.Count; iColumn++)
                             {
-                                pDataRowFucusedList[iColumn] = pDataRowUpdate[iColumn];
+                                pDataRowFocusedList[iColumn] = pDataRowUpdate[iColumn];
                             }
                             break;
                         default:
