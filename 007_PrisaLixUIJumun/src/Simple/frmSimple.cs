@@ -623,7 +623,7 @@ namespace PrisaLix.UI.Jumun.Simple
             try
             {
                 this.UpdateDetailListCount();
-                UpdateDetailListTotalSummuary();
+                UpdateDetailListTotalSummary();
             }
             catch (Exception pException)
             {
@@ -1111,7 +1111,7 @@ namespace PrisaLix.UI.Jumun.Simple
             _dtDetail = new SimpleDetailBusiness().Search(pSimpleMasterEntity.BizNo, pSimpleMasterEntity.SimCd);
             DevExpressManager.BindGridControl(_gccDetailList, _gvcDetailList, _dtDetail);
             UpdateDetailListCount();
-            UpdateDetailListTotalSummuary();
+            UpdateDetailListTotalSummary();
             #endregion
         }
 
@@ -1214,9 +1214,9 @@ namespace PrisaLix.UI.Jumun.Simple
         }
 
         /// <summary>
-        /// UpdateDetailListTotalSummuary - Detail Grid TotalSummary Update
+        /// UpdateDetailListTotalSummary - Detail Grid TotalSummary Update
         /// </summary>
-        private void UpdateDetailListTotalSummuary()
+        private void UpdateDetailListTotalSummary()
         {
 
         }
