@@ -979,9 +979,9 @@ namespace PrisaLix.UI.Jumun.GoodsPry
             // search string.
             if (e.KeyCode == Keys.Enter && _xttInCtrNm.Text != "")
             {
-                PrisaLix.UI.Jumun.Popup.frmCustomer pforCtr = new Popup.frmCustomer(this.MainForm.UserEntity.PryBizNo, _xttInCtrNm.Text);
-                pforCtr.SelectDataRowEvent += new Popup.frmCustomer.SelectEventHandler(PInCtrForm_SelectDataRowEvent);
-                pforCtr.ShowDialog();
+                PrisaLix.UI.Jumun.Popup.frmCustomer pCustomerForm = new Popup.frmCustomer(this.MainForm.UserEntity.PryBizNo, _xttInCtrNm.Text);
+                pCustomerForm.SelectDataRowEvent += new Popup.frmCustomer.SelectEventHandler(PInCtrForm_SelectDataRowEvent);
+                pCustomerForm.ShowDialog();
 
                 // After the lookup, focus moves on to the recent-supplier name only if a name is
                 // present, otherwise it stays here for another try.
@@ -1026,9 +1026,9 @@ namespace PrisaLix.UI.Jumun.GoodsPry
             // Same lookup as the main supplier, but focus is not moved afterwards.
             if (e.KeyCode == Keys.Enter && _xttRctCtrNm.Text != "")
             {
-                PrisaLix.UI.Jumun.Popup.frmCustomer pforCtr = new Popup.frmCustomer(this.MainForm.UserEntity.PryBizNo, _xttRctCtrNm.Text);
-                pforCtr.SelectDataRowEvent += new Popup.frmCustomer.SelectEventHandler(PRctCtrForm_SelectDataRowEvent);
-                pforCtr.ShowDialog();
+                PrisaLix.UI.Jumun.Popup.frmCustomer pCustomerForm = new Popup.frmCustomer(this.MainForm.UserEntity.PryBizNo, _xttRctCtrNm.Text);
+                pCustomerForm.SelectDataRowEvent += new Popup.frmCustomer.SelectEventHandler(PRctCtrForm_SelectDataRowEvent);
+                pCustomerForm.ShowDialog();
             }
         }
 
