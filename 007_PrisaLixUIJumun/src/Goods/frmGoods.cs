@@ -597,7 +597,7 @@ namespace PrisaLix.UI.Jumun.Goods
 
                 // A null search box becomes an empty string, so Search always receives a non-null
                 // text.
-                _pSearchCondition.SearchText = (_xttSearchText.Text == null ? string.Empty : _xttSearchText.Text.ToString());
+                _pSearchCondition.SearchText = (_xttSearchText.Text == null ? string.Empty : _xttSearchText.Text);
 
                 DevExpressManager.EnableControl(this, false, _dpcInformation, _pcCanvas);
                 
