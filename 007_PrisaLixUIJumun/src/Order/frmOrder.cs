@@ -719,8 +719,6 @@ namespace PrisaLix.UI.Jumun.Order
                     return;
                 }
 
-                DateTime dDateTime = DateTime.Now;
-
                 // A new line takes the OD_CODE of the order currently shown. For a new order, that
                 // code is 0 until the save.
                 pDataRow["OD_CODE"] = this._pOrderMasterEntity.OD_CODE;

@@ -183,8 +183,6 @@ namespace PrisaLix.UI.Jumun.Pharmacy
 			{
 				SetWorkMode(WorkMode.Insert);
 
-				DateTime dtSysDate = DateTime.Now;
-
 				PharmacyEntity pPharmacyEntity = new PharmacyEntity();
 				// A new entry starts with code 0 and the active flag set to "Y". The code is
 				// filled in from the row that Insert returns.
@@ -820,8 +818,6 @@ namespace PrisaLix.UI.Jumun.Pharmacy
 			// from null.
 			_pPharmacyEntity = null;
 
-			DateTime dtSysDate = DateTime.Now;
-
 			_xitPRY_CODE.Value = 0;
 			_xttPRY_BIZNO.Text = string.Empty;
 			_xttPRY_NAME.Text = string.Empty;
@@ -884,8 +880,6 @@ namespace PrisaLix.UI.Jumun.Pharmacy
 			// The entity is built from the one last shown, and then every visible field is
 			// overwritten with trimmed input.
 			PharmacyEntity pPharmacyEntity = new PharmacyEntity(_pPharmacyEntity);
-
-			DateTime dtSysDate = DateTime.Now;
 
 			pPharmacyEntity.PRY_CODE = _xitPRY_CODE.Value;
 			pPharmacyEntity.PRY_BIZNO = _xttPRY_BIZNO.Text.Trim();

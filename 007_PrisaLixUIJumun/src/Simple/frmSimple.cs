@@ -588,8 +588,6 @@ namespace PrisaLix.UI.Jumun.Simple
                 {
                     return;
                 }
-
-                DateTime dtNow = DateTime.Now;
                 #endregion
 
                 #region InitNewRow
