@@ -547,7 +547,7 @@ namespace PrisaLix.UI.Jumun.Pharmacy
 		{
 			try
 			{
-				DevExpressManager.ExportToFile(_gvcList, this.Text, ExportToFileType.RitchTextFormatFile);
+				DevExpressManager.ExportToFile(_gvcList, this.Text, ExportToFileType.Rtf);
 			}
 			catch(Exception ex)
 			{
