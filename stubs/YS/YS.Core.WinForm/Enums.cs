@@ -12,7 +12,7 @@ namespace YS.Core.WinForm.UI.DevExpress17
         Text, ExportToText = Text, TextFile = Text,
         Html, ExportToHtml = Html, HTML = Html, HtmlFile = Html,
         Pdf, ExportToPdf = Pdf, PDF = Pdf, PdfFile = Pdf,
-        Rtf, ExportToRtf = Rtf, RTF = Rtf, RitchTextFormatFile = Rtf,
+        Rtf, ExportToRtf = Rtf, RTF = Rtf,
         Mht, ExportToMht = Mht, MHT = Mht, MhtFile = Mht,
         Csv, ExportToCsv = Csv, CSV = Csv, CsvFile = Csv,
         PrintPreview, Preview = PrintPreview, PreviewPrinter = PrintPreview, PrintControl = PrintPreview, Hide = PrintPreview,
