@@ -197,9 +197,9 @@ namespace PrisaLix.UI.Jumun.Order
         }
 
         /// <summary>
-        /// Runs on the BackgroundWorker thread, yet it binds grids, clears data and updates the tab
-        /// caption directly. Only SetWorkMode and UpdateFocusedRow marshal themselves through
-        /// Invoke. Moving more UI work in here needs the same treatment.
+        /// Runs on the BackgroundWorker thread. Grids, the tab caption, cursor, focus and messages
+        /// go through the DevExpressManager helpers, which marshal to the UI thread, and SetWorkMode
+        /// and UpdateFocusedRow marshal themselves. UI work added here needs the same treatment.
         /// </summary>
         private void _bwSearch_DoWork(object pSender, DoWorkEventArgs pDoWorkEventArgs)
         {
