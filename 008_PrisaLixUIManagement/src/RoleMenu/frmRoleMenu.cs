@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Transactions;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -305,7 +306,8 @@ namespace PrisaLix.UI.Management.RoleMenu
                 ShowProgressBar();
 
                 // Saving is delete then insert: every earlier menu right of the role is removed,
-                // then one row is written for each checked menu.
+                // then one row is written for each checked menu, all in one transaction.
+                using var transactionScope = new TransactionScope();
                 RoleMenuBusiness pRoleMenuBusiness = new RoleMenuBusiness();
                 SetProgressBar("자료 저장", 0);
 
@@ -335,13 +337,15 @@ namespace PrisaLix.UI.Management.RoleMenu
                     pRoleMenuEntity.UseSaveYn = (Boolean)pSelectRow["UseSaveYn"];
                     pRoleMenuEntity.UseCancelYn = (Boolean)pSelectRow["UseCancelYn"];
                     pRoleMenuEntity.UseSearchYn = (Boolean)pSelectRow["UseSearchYn"];
-                    // If an insert fails, the rows deleted above stay deleted and only the menus
-                    // inserted before the failure remain.
+                    // If an insert fails, the transaction rolls back and the role keeps its earlier
+                    // menu rights.
                     pRoleMenuBusiness.Insert(pRoleMenuEntity);
                     // Progress reports i before it is incremented; with 10 menus the last call
                     // reports 9 of 10.
                     SetProgressBar("자료 저장", i, _pSaveMenuCds.Count);
                 }
+
+                transactionScope.Complete();
             }
             catch (Exception pException)
             {

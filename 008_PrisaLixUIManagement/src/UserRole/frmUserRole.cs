@@ -3,6 +3,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Transactions;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
@@ -226,7 +227,9 @@ namespace PrisaLix.UI.Management.UserRole
                 SetProgressBar("자료 저장", 0);
 
                 // Existing roles are deleted first and only ticked rows are inserted, so saving
-                // with no row ticked leaves the user with no roles.
+                // with no row ticked leaves the user with no roles. Both run in one transaction,
+                // which commits only once every ticked row is in.
+                using var transactionScope = new TransactionScope();
                 businessUserRole.Delete(_iSaveUserCd);
 
                 DataRowCollection drcUsers = _dtSave.Rows;
@@ -250,11 +253,12 @@ namespace PrisaLix.UI.Management.UserRole
                         SetProgressBar("자료 저장", iIndex, drcUsers.Count);
                     }
                 }
+
+                transactionScope.Complete();
             }
             catch(Exception pException)
             {
-                // A failure part-way leaves the user's old roles deleted and only the rows
-                // inserted so far in place.
+                // A failure part-way rolls the deletion back, so the user keeps the old roles.
                 DevExpressManager.ShowErrorMessage(pException);
             }
             finally

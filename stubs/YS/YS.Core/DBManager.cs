@@ -32,11 +32,12 @@ namespace YS.Core
             _connection = new MySqlConnection(ToMySql(priority == DBManagerPriority.Secondary ? SecondaryConnectionString : PrimaryConnectionString));
         }
 
-        /// <summary>Reads "Server=host[,port];Database=..;UID=..;PWD=.." as MariaDB's.</summary>
+        /// <summary>Reads "Server=host[,port];Database=..;UID=..;PWD=.." as MariaDB's. Connections opened one after
+        /// another in one TransactionScope share one session and its transaction, as SQL Server's do.</summary>
         static string ToMySql(string connectionString)
         {
             DbConnectionStringBuilder source = new DbConnectionStringBuilder { ConnectionString = connectionString ?? "" };
-            MySqlConnectionStringBuilder target = new MySqlConnectionStringBuilder { CharacterSet = "utf8mb4", AllowZeroDateTime = false, ConvertZeroDateTime = true };
+            MySqlConnectionStringBuilder target = new MySqlConnectionStringBuilder { CharacterSet = "utf8mb4", AllowZeroDateTime = false, ConvertZeroDateTime = true, UseXaTransactions = false };
             foreach (string key in source.Keys)
             {
                 string value = Convert.ToString(source[key]);
