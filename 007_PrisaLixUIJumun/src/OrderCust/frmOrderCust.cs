@@ -1125,11 +1125,14 @@ namespace PrisaLix.UI.Jumun.OrderCust
                         omEntity.OD_READRN = string.Empty;
                         omEntity.OD_READREGDATE = DateTime.Now;
                         DataTable orderMaster = new OrderMasterBusiness().Insert(omEntity, dtOD_LIST);
-                        // A failed insert for one supplier returns at once. Suppliers already
-                        // handled stay sent, and the clean-up below is skipped, so their rows
-                        // remain in the grid.
+                        // A failed insert for one supplier returns at once and skips the clean-up
+                        // below; the lines of suppliers already sent have left the list by then.
                         if (orderMaster == null || orderMaster.Rows.Count == 0) return;
                         DataRow orderRow = orderMaster.Rows[0];
+                        foreach (DataRow odRow in dtOD_LIST.Rows)
+                        {
+                            new OrderCustBusiness().Delete(drc[c]["BizNo"].ToString(), odRow["OP_CODE"].YSToInt32());
+                        }
 
                         TextMessage tMsg = new TextMessage();
                         tMsg.OrderMasterTextMessageSend(new OrderMasterBusiness().GetEntity(orderRow), base.MainForm.UserEntity);

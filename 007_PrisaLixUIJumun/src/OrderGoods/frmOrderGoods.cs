@@ -1206,6 +1206,12 @@ namespace PrisaLix.UI.Jumun.OrderGoods
                         if (pDataTable_Out == null || pDataTable_Out.Rows.Count == 0) return;
 
                         DataRow pDataRow = pDataTable_Out.Rows[0];
+                        // The lines sent to this supplier leave the list at once, so a failure for
+                        // a later supplier cannot send them again.
+                        foreach (DataRow pSentDataRow in pDataTable.Rows)
+                        {
+                            new OrderGoodsBusiness().Delete(pRowCollection[nRows]["BizNo"].ToString(), pSentDataRow["OP_CODE"].YSToInt32());
+                        }
 
 
                         TextMessage pTextMessage = new TextMessage();
