@@ -363,6 +363,9 @@ namespace PrisaLix.Tests
             {
                 Form shell, f = Open(id, "pw1234", 15, "frmSimple", out shell);
                 Search(shell, Grid(f, "_gccMasterList"), n => n == 0);
+                // 전송 with no sheet in the list sends nothing, and its click ends without an error.
+                Button send = Ui.Find<Button>(f, "_sbcTransmission");
+                Ui.Get(send, () => { send.PerformClick(); return 0; });
                 Tool(shell, "Insert");
                 DataGridView detail = Grid(f, "_gccDetailList");
                 WaitRows(detail, n => n == 1);
@@ -374,8 +377,12 @@ namespace PrisaLix.Tests
                 Edit(detail, 1, "CtrNm", "복산"); Pick("frmCustomer");
                 Tool(shell, "Save");
                 WaitDb(() => sheets().Rows.Count == 1);
+                // Sent a second after it was made, the sheet keeps the date it was made on.
+                object created = sheets().Rows[0]["SimDt"];
+                System.Threading.Thread.Sleep(1000);
                 Press(f, "_sbcTransmission");
                 Assert.Equal("전송 완료\r\n\r\n주문서를 확인하시겠습니까?", Ui.Answer(DialogResult.Yes));
+                Assert.Equal(created, sheets().Rows[0]["SimDt"]);
                 Ui.Form("frmOrder");
                 DataRow order = orders().Rows.Cast<DataRow>().Single();
                 Assert.Equal(3, (int)order["CTR_CODE"]);

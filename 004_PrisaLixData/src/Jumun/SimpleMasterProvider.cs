@@ -131,11 +131,9 @@ namespace PrisaLix.Data.Jumun
                 };
                 arrParam[0].Value = strBizNo;
                 arrParam[1].Value = iSimCd;
-                // The stored SimDt is replaced with the current local time on confirm, so the
-                // original list date is overwritten.
-                arrParam[2].Value = DateTime.Now;
-                // A ConYn of 1 marks the list as confirmed. Calling this again only refreshes
-                // SimDt.
+                // SimDt goes out as NULL, so the stored list date is kept.
+                arrParam[2].Value = DBNull.Value;
+                // A ConYn of 1 marks the list as confirmed. Calling this again changes nothing.
                 arrParam[3].Value = 1;
 
                 return _pDBManager.GetDataTable(CommandType.StoredProcedure, string.Format("PR_{0}_U", TypeNameNonProvider), arrParam);

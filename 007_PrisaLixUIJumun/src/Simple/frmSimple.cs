@@ -1491,6 +1491,11 @@ namespace PrisaLix.UI.Jumun.Simple
 
             #region MAster Update 'ConTm' or 'ConYn'
             DataRow pDataRow = _gvcMasterList.GetDataRow(_gvcMasterList.FocusedRowHandle);
+            // With no sheet in the list there is nothing to send.
+            if (pDataRow == null)
+            {
+                return;
+            }
             SimpleMasterEntity pSimpleMasterEntity = new SimpleMasterBusiness().GetEntity(pDataRow);
             // _dtDetail is replaced here by the grouped rows, so the grid's bound table is no
             // longer the one this field points to until the focused row is reloaded.
