@@ -32,10 +32,15 @@ namespace PrisaLix.Tests
         static Form Open(string id, string password, int menuCd, string name, out Form shell)
         {
             Form main = shell = Ui.LogIn(id, password);
-            MenuStrip strip = Ui.Find<MenuStrip>(main, "_msMenu");
-            ToolStripItem item = Ui.Wait(() => Ui.Get(main, () => strip.Items.OfType<ToolStripMenuItem>().SelectMany(i => i.DropDownItems.Cast<ToolStripItem>()).FirstOrDefault(i => i.Name == "Menu" + menuCd)));
-            Ui.Do(main, item.PerformClick);
+            Menu(main, menuCd);
             return Ui.Form(name);
+        }
+
+        static void Menu(Form shell, int menuCd)
+        {
+            MenuStrip strip = Ui.Find<MenuStrip>(shell, "_msMenu");
+            ToolStripItem item = Ui.Wait(() => Ui.Get(shell, () => strip.Items.OfType<ToolStripMenuItem>().SelectMany(i => i.DropDownItems.Cast<ToolStripItem>()).FirstOrDefault(i => i.Name == "Menu" + menuCd)));
+            Ui.Do(shell, item.PerformClick);
         }
 
         static void Tool(Form shell, string name, bool click = true)
@@ -154,6 +159,10 @@ namespace PrisaLix.Tests
                 Search(shell, Grid(f, "_gccList"), n => true);
                 Tool(shell, "Insert");
                 Ui.Type(f, "_xttFavNm", "도매몰");
+                // Going to another screen and back during 신규 keeps what was typed.
+                Menu(shell, 15);
+                Ui.Form("frmSimple");
+                Ui.Do(f, f.Activate);
                 Ui.Type(f, "_xttFavUrl", "http://127.0.0.1/mall");
                 Tool(shell, "Save");
                 WaitDb(() => favorites.Search(biz).Rows.Count == 1);

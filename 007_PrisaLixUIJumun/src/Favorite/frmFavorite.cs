@@ -106,9 +106,11 @@ namespace PrisaLix.UI.Jumun.Favorite
                 SetWorkMode(_pWorkMode);
 
                 // A full reload runs every time the form is activated, including when it returns
-                // from another window. Any unsaved Insert or Update edits are dropped by that
-                // reload.
-                Form_SearchButtonClicked(null, null);
+                // from another window, unless an entry is being added or edited or a search runs.
+                if (_pWorkMode == WorkMode.None)
+                {
+                    Form_SearchButtonClicked(null, null);
+                }
             }
             catch (Exception exception)
             {
